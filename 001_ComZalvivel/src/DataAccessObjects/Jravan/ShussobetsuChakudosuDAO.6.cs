@@ -1,0 +1,162 @@
+using Com.Zalvivel.Data;
+
+namespace Com.Zalvivel.DataAccessObjects.Jravan
+{
+    internal sealed partial class ShussobetsuChakudosuDAO : DataAccessObject
+    {
+        private void JvdChokyoshiShussobetsu1Insert()
+        {
+            for (int i = 0; i < bean.ChokyoshiHonnenRuikeiSeisekiJoho.Length; i++)
+            {
+                InitializeInsertParameter(data6);
+
+                data6.RecordShubetsuId = bean.RecordShubetsuId;
+                data6.DataKubun = bean.DataKubun;
+                data6.DataSakuseiNengappi = DataBuffer.ToTimestamp(bean.DataSakuseiNengappi);
+                data6.RaceCode = bean.RaceCode.KaisaiNengappi + bean.RaceCode.KeibajoCode + bean.RaceCode.KaisaiKaiji + bean.RaceCode.KaisaiNichiji + bean.RaceCode.RaceBango;
+                data6.KaisaiNengappi = DataBuffer.ToTimestamp(bean.RaceCode.KaisaiNengappi);
+                data6.KeibajoCode = bean.RaceCode.KeibajoCode;
+                data6.KaisaiKaiji = DataBuffer.ToNumeric(bean.RaceCode.KaisaiKaiji);
+                data6.KaisaiNichiji = DataBuffer.ToNumeric(bean.RaceCode.KaisaiNichiji);
+                data6.RaceBango = DataBuffer.ToNumeric(bean.RaceCode.RaceBango);
+                data6.KettoTorokuBango = bean.KettoTorokuBango;
+                data6.Bamei = bean.Bamei.TrimEnd();
+                data6.ChokyoshiCode = bean.ChokyoshiCode;
+                data6.Chokyoshimei = bean.Chokyoshimei.TrimEnd();
+                data6.SetteiNen = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].SetteiNen);
+                data6.HeichiHonshokinGokei = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].HeichiHonshokinGokei);
+                data6.ShogaiHonshokinGokei = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiHonshokinGokei);
+                data6.HeichiFukashokinGokei = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].HeichiFukashokinGokei);
+                data6.ShogaiFukashokinGokei = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiFukashokinGokei);
+                data6.Shiba1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShibaChakuKaisu[0]);
+                data6.Shiba2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShibaChakuKaisu[1]);
+                data6.Shiba3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShibaChakuKaisu[2]);
+                data6.Shiba4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShibaChakuKaisu[3]);
+                data6.Shiba5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShibaChakuKaisu[4]);
+                data6.ShibaChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShibaChakuKaisu[5]);
+                data6.Dirt1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].DirtChakuKaisu[0]);
+                data6.Dirt2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].DirtChakuKaisu[1]);
+                data6.Dirt3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].DirtChakuKaisu[2]);
+                data6.Dirt4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].DirtChakuKaisu[3]);
+                data6.Dirt5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].DirtChakuKaisu[4]);
+                data6.DirtChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].DirtChakuKaisu[5]);
+                data6.Shogai1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiChakuKaisu[0]);
+                data6.Shogai2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiChakuKaisu[1]);
+                data6.Shogai3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiChakuKaisu[2]);
+                data6.Shogai4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiChakuKaisu[3]);
+                data6.Shogai5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiChakuKaisu[4]);
+                data6.ShogaiChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].ShogaiChakuKaisu[5]);
+                data6.Shiba1200Ika1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1200IkaChakuKaisu[0]);
+                data6.Shiba1200Ika2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1200IkaChakuKaisu[1]);
+                data6.Shiba1200Ika3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1200IkaChakuKaisu[2]);
+                data6.Shiba1200Ika4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1200IkaChakuKaisu[3]);
+                data6.Shiba1200Ika5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1200IkaChakuKaisu[4]);
+                data6.Shiba1200IkaChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1200IkaChakuKaisu[5]);
+                data6.Shiba120114001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1201_1400ChakuKaisu[0]);
+                data6.Shiba120114002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1201_1400ChakuKaisu[1]);
+                data6.Shiba120114003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1201_1400ChakuKaisu[2]);
+                data6.Shiba120114004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1201_1400ChakuKaisu[3]);
+                data6.Shiba120114005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1201_1400ChakuKaisu[4]);
+                data6.Shiba12011400Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1201_1400ChakuKaisu[5]);
+                data6.Shiba140116001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1401_1600ChakuKaisu[0]);
+                data6.Shiba140116002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1401_1600ChakuKaisu[1]);
+                data6.Shiba140116003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1401_1600ChakuKaisu[2]);
+                data6.Shiba140116004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1401_1600ChakuKaisu[3]);
+                data6.Shiba140116005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1401_1600ChakuKaisu[4]);
+                data6.Shiba14011600Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1401_1600ChakuKaisu[5]);
+                data6.Shiba160118001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1601_1800ChakuKaisu[0]);
+                data6.Shiba160118002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1601_1800ChakuKaisu[1]);
+                data6.Shiba160118003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1601_1800ChakuKaisu[2]);
+                data6.Shiba160118004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1601_1800ChakuKaisu[3]);
+                data6.Shiba160118005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1601_1800ChakuKaisu[4]);
+                data6.Shiba16011800Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1601_1800ChakuKaisu[5]);
+                data6.Shiba180120001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1801_2000ChakuKaisu[0]);
+                data6.Shiba180120002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1801_2000ChakuKaisu[1]);
+                data6.Shiba180120003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1801_2000ChakuKaisu[2]);
+                data6.Shiba180120004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1801_2000ChakuKaisu[3]);
+                data6.Shiba180120005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1801_2000ChakuKaisu[4]);
+                data6.Shiba18012000Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba1801_2000ChakuKaisu[5]);
+                data6.Shiba200122001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2001_2200ChakuKaisu[0]);
+                data6.Shiba200122002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2001_2200ChakuKaisu[1]);
+                data6.Shiba200122003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2001_2200ChakuKaisu[2]);
+                data6.Shiba200122004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2001_2200ChakuKaisu[3]);
+                data6.Shiba200122005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2001_2200ChakuKaisu[4]);
+                data6.Shiba20012200Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2001_2200ChakuKaisu[5]);
+                data6.Shiba220124001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2201_2400ChakuKaisu[0]);
+                data6.Shiba220124002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2201_2400ChakuKaisu[1]);
+                data6.Shiba220124003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2201_2400ChakuKaisu[2]);
+                data6.Shiba220124004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2201_2400ChakuKaisu[3]);
+                data6.Shiba220124005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2201_2400ChakuKaisu[4]);
+                data6.Shiba22012400Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2201_2400ChakuKaisu[5]);
+                data6.Shiba240128001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2401_2800ChakuKaisu[0]);
+                data6.Shiba240128002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2401_2800ChakuKaisu[1]);
+                data6.Shiba240128003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2401_2800ChakuKaisu[2]);
+                data6.Shiba240128004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2401_2800ChakuKaisu[3]);
+                data6.Shiba240128005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2401_2800ChakuKaisu[4]);
+                data6.Shiba24012800Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2401_2800ChakuKaisu[5]);
+                data6.Shiba2801Ijo1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2801IjoChakuKaisu[0]);
+                data6.Shiba2801Ijo2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2801IjoChakuKaisu[1]);
+                data6.Shiba2801Ijo3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2801IjoChakuKaisu[2]);
+                data6.Shiba2801Ijo4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2801IjoChakuKaisu[3]);
+                data6.Shiba2801Ijo5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2801IjoChakuKaisu[4]);
+                data6.Shiba2801IjoChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Shiba2801IjoChakuKaisu[5]);
+                data6.Dirt1200Ika1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1200IkaChakuKaisu[0]);
+                data6.Dirt1200Ika2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1200IkaChakuKaisu[1]);
+                data6.Dirt1200Ika3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1200IkaChakuKaisu[2]);
+                data6.Dirt1200Ika4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1200IkaChakuKaisu[3]);
+                data6.Dirt1200Ika5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1200IkaChakuKaisu[4]);
+                data6.Dirt1200IkaChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1200IkaChakuKaisu[5]);
+                data6.Dirt120114001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1201_1400ChakuKaisu[0]);
+                data6.Dirt120114002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1201_1400ChakuKaisu[1]);
+                data6.Dirt120114003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1201_1400ChakuKaisu[2]);
+                data6.Dirt120114004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1201_1400ChakuKaisu[3]);
+                data6.Dirt120114005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1201_1400ChakuKaisu[4]);
+                data6.Dirt12011400Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1201_1400ChakuKaisu[5]);
+                data6.Dirt140116001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1401_1600ChakuKaisu[0]);
+                data6.Dirt140116002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1401_1600ChakuKaisu[1]);
+                data6.Dirt140116003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1401_1600ChakuKaisu[2]);
+                data6.Dirt140116004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1401_1600ChakuKaisu[3]);
+                data6.Dirt140116005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1401_1600ChakuKaisu[4]);
+                data6.Dirt14011600Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1401_1600ChakuKaisu[5]);
+                data6.Dirt160118001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1601_1800ChakuKaisu[0]);
+                data6.Dirt160118002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1601_1800ChakuKaisu[1]);
+                data6.Dirt160118003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1601_1800ChakuKaisu[2]);
+                data6.Dirt160118004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1601_1800ChakuKaisu[3]);
+                data6.Dirt160118005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1601_1800ChakuKaisu[4]);
+                data6.Dirt16011800Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1601_1800ChakuKaisu[5]);
+                data6.Dirt180120001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1801_2000ChakuKaisu[0]);
+                data6.Dirt180120002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1801_2000ChakuKaisu[1]);
+                data6.Dirt180120003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1801_2000ChakuKaisu[2]);
+                data6.Dirt180120004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1801_2000ChakuKaisu[3]);
+                data6.Dirt180120005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1801_2000ChakuKaisu[4]);
+                data6.Dirt18012000Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt1801_2000ChakuKaisu[5]);
+                data6.Dirt200122001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2001_2200ChakuKaisu[0]);
+                data6.Dirt200122002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2001_2200ChakuKaisu[1]);
+                data6.Dirt200122003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2001_2200ChakuKaisu[2]);
+                data6.Dirt200122004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2001_2200ChakuKaisu[3]);
+                data6.Dirt200122005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2001_2200ChakuKaisu[4]);
+                data6.Dirt20012200Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2001_2200ChakuKaisu[5]);
+                data6.Dirt220124001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2201_2400ChakuKaisu[0]);
+                data6.Dirt220124002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2201_2400ChakuKaisu[1]);
+                data6.Dirt220124003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2201_2400ChakuKaisu[2]);
+                data6.Dirt220124004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2201_2400ChakuKaisu[3]);
+                data6.Dirt220124005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2201_2400ChakuKaisu[4]);
+                data6.Dirt22012400Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2201_2400ChakuKaisu[5]);
+                data6.Dirt240128001chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2401_2800ChakuKaisu[0]);
+                data6.Dirt240128002chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2401_2800ChakuKaisu[1]);
+                data6.Dirt240128003chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2401_2800ChakuKaisu[2]);
+                data6.Dirt240128004chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2401_2800ChakuKaisu[3]);
+                data6.Dirt240128005chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2401_2800ChakuKaisu[4]);
+                data6.Dirt24012800Chakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2401_2800ChakuKaisu[5]);
+                data6.Dirt2801Ijo1chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2801IjoChakuKaisu[0]);
+                data6.Dirt2801Ijo2chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2801IjoChakuKaisu[1]);
+                data6.Dirt2801Ijo3chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2801IjoChakuKaisu[2]);
+                data6.Dirt2801Ijo4chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2801IjoChakuKaisu[3]);
+                data6.Dirt2801Ijo5chaku = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2801IjoChakuKaisu[4]);
+                data6.Dirt2801IjoChakugai = DataBuffer.ToNumeric(bean.ChokyoshiHonnenRuikeiSeisekiJoho[i].Dirt2801IjoChakuKaisu[5]);
+
+                Database.ExecuteNonQuery();
+            }
+        }
+    }
+}

@@ -1,0 +1,140 @@
+namespace Com.Zalvivel.DataAccessObjects.Jravan
+{
+    using Com.Zalvivel.Data;
+    using Com.Zalvivel.DataBeans.Jravan;
+    using Com.Zalvivel.DataParameters.Jravan;
+
+    internal sealed partial class ShussobetsuChakudosuDAO : DataAccessObject
+    {
+        private void JvdKyosobaShussobetsu2Upsert()
+        {
+            this.UpdateType = EUpdateType.Single;
+            this.InitializeUpsertParameter(this.data2);
+            this.data2.RaceCodeKey = this.bean.RaceCode.KaisaiNengappi + this.bean.RaceCode.KeibajoCode + this.bean.RaceCode.KaisaiKaiji + this.bean.RaceCode.KaisaiNichiji + this.bean.RaceCode.RaceBango;
+            this.data2.KettoTorokuBangoKey = this.bean.KettoTorokuBango;
+
+            if (!this.IsUpsert(this.bean)) { return; }
+
+            this.data2.RecordShubetsuId = this.bean.RecordShubetsuId;
+            this.data2.DataKubun = this.bean.DataKubun;
+            this.data2.DataSakuseiNengappi = DataBuffer.ToTimestamp(this.bean.DataSakuseiNengappi);
+            this.data2.RaceCode = this.bean.RaceCode.KaisaiNengappi + this.bean.RaceCode.KeibajoCode + this.bean.RaceCode.KaisaiKaiji + this.bean.RaceCode.KaisaiNichiji + this.bean.RaceCode.RaceBango;
+            this.data2.KaisaiNengappi = DataBuffer.ToTimestamp(this.bean.RaceCode.KaisaiNengappi);
+            this.data2.KeibajoCode = this.bean.RaceCode.KeibajoCode;
+            this.data2.KaisaiKaiji = DataBuffer.ToNumeric(this.bean.RaceCode.KaisaiKaiji);
+            this.data2.KaisaiNichiji = DataBuffer.ToNumeric(this.bean.RaceCode.KaisaiNichiji);
+            this.data2.RaceBango = DataBuffer.ToNumeric(this.bean.RaceCode.RaceBango);
+            this.data2.KettoTorokuBango = this.bean.KettoTorokuBango;
+            this.data2.Bamei = this.bean.Bamei.TrimEnd();
+            this.data2.Shiba1200Ika1chaku = DataBuffer.ToNumeric(this.bean.Shiba1200IkaChakuKaisu[0]);
+            this.data2.Shiba1200Ika2chaku = DataBuffer.ToNumeric(this.bean.Shiba1200IkaChakuKaisu[1]);
+            this.data2.Shiba1200Ika3chaku = DataBuffer.ToNumeric(this.bean.Shiba1200IkaChakuKaisu[2]);
+            this.data2.Shiba1200Ika4chaku = DataBuffer.ToNumeric(this.bean.Shiba1200IkaChakuKaisu[3]);
+            this.data2.Shiba1200Ika5chaku = DataBuffer.ToNumeric(this.bean.Shiba1200IkaChakuKaisu[4]);
+            this.data2.Shiba1200IkaChakugai = DataBuffer.ToNumeric(this.bean.Shiba1200IkaChakuKaisu[5]);
+            this.data2.Shiba120114001chaku = DataBuffer.ToNumeric(this.bean.Shiba1201_1400ChakuKaisu[0]);
+            this.data2.Shiba120114002chaku = DataBuffer.ToNumeric(this.bean.Shiba1201_1400ChakuKaisu[1]);
+            this.data2.Shiba120114003chaku = DataBuffer.ToNumeric(this.bean.Shiba1201_1400ChakuKaisu[2]);
+            this.data2.Shiba120114004chaku = DataBuffer.ToNumeric(this.bean.Shiba1201_1400ChakuKaisu[3]);
+            this.data2.Shiba120114005chaku = DataBuffer.ToNumeric(this.bean.Shiba1201_1400ChakuKaisu[4]);
+            this.data2.Shiba12011400Chakugai = DataBuffer.ToNumeric(this.bean.Shiba1201_1400ChakuKaisu[5]);
+            this.data2.Shiba140116001chaku = DataBuffer.ToNumeric(this.bean.Shiba1401_1600ChakuKaisu[0]);
+            this.data2.Shiba140116002chaku = DataBuffer.ToNumeric(this.bean.Shiba1401_1600ChakuKaisu[1]);
+            this.data2.Shiba140116003chaku = DataBuffer.ToNumeric(this.bean.Shiba1401_1600ChakuKaisu[2]);
+            this.data2.Shiba140116004chaku = DataBuffer.ToNumeric(this.bean.Shiba1401_1600ChakuKaisu[3]);
+            this.data2.Shiba140116005chaku = DataBuffer.ToNumeric(this.bean.Shiba1401_1600ChakuKaisu[4]);
+            this.data2.Shiba14011600Chakugai = DataBuffer.ToNumeric(this.bean.Shiba1401_1600ChakuKaisu[5]);
+            this.data2.Shiba160118001chaku = DataBuffer.ToNumeric(this.bean.Shiba1601_1800ChakuKaisu[0]);
+            this.data2.Shiba160118002chaku = DataBuffer.ToNumeric(this.bean.Shiba1601_1800ChakuKaisu[1]);
+            this.data2.Shiba160118003chaku = DataBuffer.ToNumeric(this.bean.Shiba1601_1800ChakuKaisu[2]);
+            this.data2.Shiba160118004chaku = DataBuffer.ToNumeric(this.bean.Shiba1601_1800ChakuKaisu[3]);
+            this.data2.Shiba160118005chaku = DataBuffer.ToNumeric(this.bean.Shiba1601_1800ChakuKaisu[4]);
+            this.data2.Shiba16011800Chakugai = DataBuffer.ToNumeric(this.bean.Shiba1601_1800ChakuKaisu[5]);
+            this.data2.Shiba180120001chaku = DataBuffer.ToNumeric(this.bean.Shiba1801_2000ChakuKaisu[0]);
+            this.data2.Shiba180120002chaku = DataBuffer.ToNumeric(this.bean.Shiba1801_2000ChakuKaisu[1]);
+            this.data2.Shiba180120003chaku = DataBuffer.ToNumeric(this.bean.Shiba1801_2000ChakuKaisu[2]);
+            this.data2.Shiba180120004chaku = DataBuffer.ToNumeric(this.bean.Shiba1801_2000ChakuKaisu[3]);
+            this.data2.Shiba180120005chaku = DataBuffer.ToNumeric(this.bean.Shiba1801_2000ChakuKaisu[4]);
+            this.data2.Shiba18012000Chakugai = DataBuffer.ToNumeric(this.bean.Shiba1801_2000ChakuKaisu[5]);
+            this.data2.Shiba200122001chaku = DataBuffer.ToNumeric(this.bean.Shiba2001_2200ChakuKaisu[0]);
+            this.data2.Shiba200122002chaku = DataBuffer.ToNumeric(this.bean.Shiba2001_2200ChakuKaisu[1]);
+            this.data2.Shiba200122003chaku = DataBuffer.ToNumeric(this.bean.Shiba2001_2200ChakuKaisu[2]);
+            this.data2.Shiba200122004chaku = DataBuffer.ToNumeric(this.bean.Shiba2001_2200ChakuKaisu[3]);
+            this.data2.Shiba200122005chaku = DataBuffer.ToNumeric(this.bean.Shiba2001_2200ChakuKaisu[4]);
+            this.data2.Shiba20012200Chakugai = DataBuffer.ToNumeric(this.bean.Shiba2001_2200ChakuKaisu[5]);
+            this.data2.Shiba220124001chaku = DataBuffer.ToNumeric(this.bean.Shiba2201_2400ChakuKaisu[0]);
+            this.data2.Shiba220124002chaku = DataBuffer.ToNumeric(this.bean.Shiba2201_2400ChakuKaisu[1]);
+            this.data2.Shiba220124003chaku = DataBuffer.ToNumeric(this.bean.Shiba2201_2400ChakuKaisu[2]);
+            this.data2.Shiba220124004chaku = DataBuffer.ToNumeric(this.bean.Shiba2201_2400ChakuKaisu[3]);
+            this.data2.Shiba220124005chaku = DataBuffer.ToNumeric(this.bean.Shiba2201_2400ChakuKaisu[4]);
+            this.data2.Shiba22012400Chakugai = DataBuffer.ToNumeric(this.bean.Shiba2201_2400ChakuKaisu[5]);
+            this.data2.Shiba240128001chaku = DataBuffer.ToNumeric(this.bean.Shiba2401_2800ChakuKaisu[0]);
+            this.data2.Shiba240128002chaku = DataBuffer.ToNumeric(this.bean.Shiba2401_2800ChakuKaisu[1]);
+            this.data2.Shiba240128003chaku = DataBuffer.ToNumeric(this.bean.Shiba2401_2800ChakuKaisu[2]);
+            this.data2.Shiba240128004chaku = DataBuffer.ToNumeric(this.bean.Shiba2401_2800ChakuKaisu[3]);
+            this.data2.Shiba240128005chaku = DataBuffer.ToNumeric(this.bean.Shiba2401_2800ChakuKaisu[4]);
+            this.data2.Shiba24012800Chakugai = DataBuffer.ToNumeric(this.bean.Shiba2401_2800ChakuKaisu[5]);
+            this.data2.Shiba2801Ijo1chaku = DataBuffer.ToNumeric(this.bean.Shiba2801IjoChakuKaisu[0]);
+            this.data2.Shiba2801Ijo2chaku = DataBuffer.ToNumeric(this.bean.Shiba2801IjoChakuKaisu[1]);
+            this.data2.Shiba2801Ijo3chaku = DataBuffer.ToNumeric(this.bean.Shiba2801IjoChakuKaisu[2]);
+            this.data2.Shiba2801Ijo4chaku = DataBuffer.ToNumeric(this.bean.Shiba2801IjoChakuKaisu[3]);
+            this.data2.Shiba2801Ijo5chaku = DataBuffer.ToNumeric(this.bean.Shiba2801IjoChakuKaisu[4]);
+            this.data2.Shiba2801IjoChakugai = DataBuffer.ToNumeric(this.bean.Shiba2801IjoChakuKaisu[5]);
+            this.data2.Dirt1200Ika1chaku = DataBuffer.ToNumeric(this.bean.Dirt1200IkaChakuKaisu[0]);
+            this.data2.Dirt1200Ika2chaku = DataBuffer.ToNumeric(this.bean.Dirt1200IkaChakuKaisu[1]);
+            this.data2.Dirt1200Ika3chaku = DataBuffer.ToNumeric(this.bean.Dirt1200IkaChakuKaisu[2]);
+            this.data2.Dirt1200Ika4chaku = DataBuffer.ToNumeric(this.bean.Dirt1200IkaChakuKaisu[3]);
+            this.data2.Dirt1200Ika5chaku = DataBuffer.ToNumeric(this.bean.Dirt1200IkaChakuKaisu[4]);
+            this.data2.Dirt1200IkaChakugai = DataBuffer.ToNumeric(this.bean.Dirt1200IkaChakuKaisu[5]);
+            this.data2.Dirt120114001chaku = DataBuffer.ToNumeric(this.bean.Dirt1201_1400ChakuKaisu[0]);
+            this.data2.Dirt120114002chaku = DataBuffer.ToNumeric(this.bean.Dirt1201_1400ChakuKaisu[1]);
+            this.data2.Dirt120114003chaku = DataBuffer.ToNumeric(this.bean.Dirt1201_1400ChakuKaisu[2]);
+            this.data2.Dirt120114004chaku = DataBuffer.ToNumeric(this.bean.Dirt1201_1400ChakuKaisu[3]);
+            this.data2.Dirt120114005chaku = DataBuffer.ToNumeric(this.bean.Dirt1201_1400ChakuKaisu[4]);
+            this.data2.Dirt12011400Chakugai = DataBuffer.ToNumeric(this.bean.Dirt1201_1400ChakuKaisu[5]);
+            this.data2.Dirt140116001chaku = DataBuffer.ToNumeric(this.bean.Dirt1401_1600ChakuKaisu[0]);
+            this.data2.Dirt140116002chaku = DataBuffer.ToNumeric(this.bean.Dirt1401_1600ChakuKaisu[1]);
+            this.data2.Dirt140116003chaku = DataBuffer.ToNumeric(this.bean.Dirt1401_1600ChakuKaisu[2]);
+            this.data2.Dirt140116004chaku = DataBuffer.ToNumeric(this.bean.Dirt1401_1600ChakuKaisu[3]);
+            this.data2.Dirt140116005chaku = DataBuffer.ToNumeric(this.bean.Dirt1401_1600ChakuKaisu[4]);
+            this.data2.Dirt14011600Chakugai = DataBuffer.ToNumeric(this.bean.Dirt1401_1600ChakuKaisu[5]);
+            this.data2.Dirt160118001chaku = DataBuffer.ToNumeric(this.bean.Dirt1601_1800ChakuKaisu[0]);
+            this.data2.Dirt160118002chaku = DataBuffer.ToNumeric(this.bean.Dirt1601_1800ChakuKaisu[1]);
+            this.data2.Dirt160118003chaku = DataBuffer.ToNumeric(this.bean.Dirt1601_1800ChakuKaisu[2]);
+            this.data2.Dirt160118004chaku = DataBuffer.ToNumeric(this.bean.Dirt1601_1800ChakuKaisu[3]);
+            this.data2.Dirt160118005chaku = DataBuffer.ToNumeric(this.bean.Dirt1601_1800ChakuKaisu[4]);
+            this.data2.Dirt16011800Chakugai = DataBuffer.ToNumeric(this.bean.Dirt1601_1800ChakuKaisu[5]);
+            this.data2.Dirt180120001chaku = DataBuffer.ToNumeric(this.bean.Dirt1801_2000ChakuKaisu[0]);
+            this.data2.Dirt180120002chaku = DataBuffer.ToNumeric(this.bean.Dirt1801_2000ChakuKaisu[1]);
+            this.data2.Dirt180120003chaku = DataBuffer.ToNumeric(this.bean.Dirt1801_2000ChakuKaisu[2]);
+            this.data2.Dirt180120004chaku = DataBuffer.ToNumeric(this.bean.Dirt1801_2000ChakuKaisu[3]);
+            this.data2.Dirt180120005chaku = DataBuffer.ToNumeric(this.bean.Dirt1801_2000ChakuKaisu[4]);
+            this.data2.Dirt18012000Chakugai = DataBuffer.ToNumeric(this.bean.Dirt1801_2000ChakuKaisu[5]);
+            this.data2.Dirt200122001chaku = DataBuffer.ToNumeric(this.bean.Dirt2001_2200ChakuKaisu[0]);
+            this.data2.Dirt200122002chaku = DataBuffer.ToNumeric(this.bean.Dirt2001_2200ChakuKaisu[1]);
+            this.data2.Dirt200122003chaku = DataBuffer.ToNumeric(this.bean.Dirt2001_2200ChakuKaisu[2]);
+            this.data2.Dirt200122004chaku = DataBuffer.ToNumeric(this.bean.Dirt2001_2200ChakuKaisu[3]);
+            this.data2.Dirt200122005chaku = DataBuffer.ToNumeric(this.bean.Dirt2001_2200ChakuKaisu[4]);
+            this.data2.Dirt20012200Chakugai = DataBuffer.ToNumeric(this.bean.Dirt2001_2200ChakuKaisu[5]);
+            this.data2.Dirt220124001chaku = DataBuffer.ToNumeric(this.bean.Dirt2201_2400ChakuKaisu[0]);
+            this.data2.Dirt220124002chaku = DataBuffer.ToNumeric(this.bean.Dirt2201_2400ChakuKaisu[1]);
+            this.data2.Dirt220124003chaku = DataBuffer.ToNumeric(this.bean.Dirt2201_2400ChakuKaisu[2]);
+            this.data2.Dirt220124004chaku = DataBuffer.ToNumeric(this.bean.Dirt2201_2400ChakuKaisu[3]);
+            this.data2.Dirt220124005chaku = DataBuffer.ToNumeric(this.bean.Dirt2201_2400ChakuKaisu[4]);
+            this.data2.Dirt22012400Chakugai = DataBuffer.ToNumeric(this.bean.Dirt2201_2400ChakuKaisu[5]);
+            this.data2.Dirt240128001chaku = DataBuffer.ToNumeric(this.bean.Dirt2401_2800ChakuKaisu[0]);
+            this.data2.Dirt240128002chaku = DataBuffer.ToNumeric(this.bean.Dirt2401_2800ChakuKaisu[1]);
+            this.data2.Dirt240128003chaku = DataBuffer.ToNumeric(this.bean.Dirt2401_2800ChakuKaisu[2]);
+            this.data2.Dirt240128004chaku = DataBuffer.ToNumeric(this.bean.Dirt2401_2800ChakuKaisu[3]);
+            this.data2.Dirt240128005chaku = DataBuffer.ToNumeric(this.bean.Dirt2401_2800ChakuKaisu[4]);
+            this.data2.Dirt24012800Chakugai = DataBuffer.ToNumeric(this.bean.Dirt2401_2800ChakuKaisu[5]);
+            this.data2.Dirt2801Ijo1chaku = DataBuffer.ToNumeric(this.bean.Dirt2801IjoChakuKaisu[0]);
+            this.data2.Dirt2801Ijo2chaku = DataBuffer.ToNumeric(this.bean.Dirt2801IjoChakuKaisu[1]);
+            this.data2.Dirt2801Ijo3chaku = DataBuffer.ToNumeric(this.bean.Dirt2801IjoChakuKaisu[2]);
+            this.data2.Dirt2801Ijo4chaku = DataBuffer.ToNumeric(this.bean.Dirt2801IjoChakuKaisu[3]);
+            this.data2.Dirt2801Ijo5chaku = DataBuffer.ToNumeric(this.bean.Dirt2801IjoChakuKaisu[4]);
+            this.data2.Dirt2801IjoChakugai = DataBuffer.ToNumeric(this.bean.Dirt2801IjoChakuKaisu[5]);
+            this.Database.ExecuteNonQuery();
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using Com.Zalvivel.Constants;
+using Com.Zalvivel.Constants.Jravan;
+using Com.Zalvivel.IO;
+
+namespace Com.Zalvivel.Forms.Jravan.FormConfigs
+{
+    /// <summary>
+    /// 調教師マスタのフォームの設定ファイルの取得・保存を行います。
+    /// </summary>
+    public sealed class SetupChokyoshiMasterConfigs : Configs, IRecordShubetsuIdConfigs
+    {
+        /// <summary>
+        /// インスタンスを生成します。
+        /// </summary>
+        public SetupChokyoshiMasterConfigs(string directoryPath)
+            : base(directoryPath)
+        {
+            this.Initialize();
+        }
+
+        /// <summary>
+        /// 初期化を行います。
+        /// </summary>
+        private void Initialize()
+        {
+            this.SetConfig();
+            this.AddConfigs();
+            this.Load();
+        }
+
+        /// <summary>
+        /// 設定を行います。
+        /// </summary>
+        private void SetConfig()
+        {
+            // Visible and Update default to On. Compress is given a key but no value here.
+            visible.Key = FormConfig.VisibleKey;
+            visible.Value = Flag.On;
+
+            update.Key = FormConfig.UpdateKey;
+            update.Value = Flag.On;
+
+            compress.Key = FormConfig.CompressKey;
+        }
+
+        /// <summary>
+        /// 設定を追加します。
+        /// </summary>
+        private void AddConfigs()
+        {
+            this.Add(visible);
+            this.Add(update);
+            this.Add(compress);
+        }
+
+        /// <summary>
+        /// Keys without a stored value read as Flag.Off.
+        /// </summary>
+        public override string DefaultValue
+        {
+            get { return Flag.Off; }
+        }
+
+        /// <summary>
+        /// Name and both ids are fixed and tie these settings to the trainer master records in the
+        /// stored data.
+        /// </summary>
+        public string Name
+        {
+            get { return JvdRecordShubetsuName.ChokyoshiMaster; }
+        }
+
+        public string DataShubetsuId
+        {
+            get { return JvdDataShubetsuId.ChikusekiJoho; }
+        }
+
+        public string RecordShubetsuId
+        {
+            get { return JvdRecordShubetsuId.ChokyoshiMaster; }
+        }
+
+        public string Visible
+        {
+            get { return this[visible.Key]; }
+            set { this[visible.Key] = value; }
+        }
+
+        public string Update
+        {
+            get { return this[update.Key]; }
+            set { this[update.Key] = value; }
+        }
+
+        public string Compress
+        {
+            get { return this[compress.Key]; }
+            set { this[compress.Key] = value; }
+        }
+
+        private readonly Config visible = new Config();
+        private readonly Config update = new Config();
+        private readonly Config compress = new Config();
+    }
+}

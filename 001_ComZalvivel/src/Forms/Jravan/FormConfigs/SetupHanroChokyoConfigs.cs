@@ -1,0 +1,138 @@
+namespace Com.Zalvivel.Forms.Jravan.FormConfigs {
+    using Com.Zalvivel.Constants;
+    using Com.Zalvivel.Constants.Jravan;
+    using Com.Zalvivel.IO;
+
+    /// <summary>
+    /// 坂路調教取得画面のコンフィグです。
+    /// </summary>
+    public sealed class SetupHanroChokyoConfigs : Configs, IRecordShubetsuIdConfigs {
+        #region インスタンス変数
+        /// <summary>
+        /// 表示するか否か
+        /// </summary>
+        private readonly Config visible = new Config();
+        /// <summary>
+        /// 更新するか否か
+        /// </summary>
+        private readonly Config update = new Config();
+        /// <summary>
+        /// 圧縮するか否か
+        /// </summary>
+        private readonly Config compress = new Config();
+        #endregion
+
+        #region コンストラクタ
+        /// <summary>
+        /// <see cref="SetupHanroChokyoConfigs"/>のデフォルトインスタンスを初期化します。
+        /// </summary>
+        /// <param name="directoryPath">コンフィグファイルのあるディレクトリの完全修飾パス</param>
+        public SetupHanroChokyoConfigs(string directoryPath) : base(directoryPath) {
+            // The configs are built from defaults, registered, and then overwritten by the saved
+            // file.
+            Initialize();
+        }
+        #endregion
+
+        #region メソッド
+        /// <summary>
+        /// 初期化処理です。
+        /// </summary>
+        private void Initialize() {
+            // The order matters: keys and defaults come first, then registration, then loading.
+            SetConfig();
+            AddConfigs();
+            Load();
+        }
+        /// <summary>
+        /// 各コンフィグにデフォルト値を設定します。
+        /// </summary>
+        private void SetConfig() {
+            visible.Key = FormConfig.VisibleKey;
+            visible.Value = Flag.On;
+            update.Key = FormConfig.UpdateKey;
+            update.Value = Flag.On;
+            // Compress gets no value here, while visible and update both start as On.
+            compress.Key = FormConfig.CompressKey;
+        }
+        /// <summary>
+        /// 各コンフィグをコレクションに追加します。
+        /// </summary>
+        private void AddConfigs() {
+            Add(visible);
+            Add(update);
+            Add(compress);
+        }
+        #endregion
+
+        #region プロパティ
+        /// <summary>
+        /// デフォルト値を取得します。
+        /// </summary>
+        public override string DefaultValue {
+            get {
+                // Off is the fallback for any entry that has no value of its own.
+                return Flag.Off;
+            }
+        }
+        /// <summary>
+        /// <see cref="IRecordShubetsuIdConfigs"/>の名称を取得します。
+        /// </summary>
+        public string Name {
+            get {
+                return JvdRecordShubetsuName.HanroChokyo;
+            }
+        }
+        /// <summary>
+        /// データ種別IDを取得します。
+        /// </summary>
+        public string DataShubetsuId {
+            get {
+                return JvdDataShubetsuId.HanroChokyoJoho;
+            }
+        }
+        /// <summary>
+        /// レコード種別IDを取得します。
+        /// </summary>
+        public string RecordShubetsuId {
+            get {
+                return JvdRecordShubetsuId.HanroChokyo;
+            }
+        }
+        /// <summary>
+        /// 表示するか否かを取得または設定します。
+        /// </summary>
+        public string Visible {
+            get {
+                // All three properties read and write through the key set in SetConfig.
+                return this[visible.Key];
+            }
+            set {
+                this[visible.Key] = value;
+            }
+        }
+        /// <summary>
+        /// 更新するか否かを取得または設定します。
+        /// </summary>
+        public string Update {
+            get {
+                return this[update.Key];
+            }
+            set {
+                this[update.Key] = value;
+            }
+        }
+        /// <summary>
+        /// 圧縮するか否かを取得または設定します。
+        /// </summary>
+        public string Compress {
+            get {
+                return this[compress.Key];
+            }
+            set {
+                this[compress.Key] = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using Com.Zalvivel.Db;
+
+namespace Com.Zalvivel.Sql.OrderByBuffers
+{
+    /// <summary>
+    /// Access用ORDER BYバッファ
+    /// </summary>
+    internal sealed class AccessOrderByBuffer : OrderByBuffer
+    {
+        /// <summary>
+        /// データベースを指定してORDER BYバッファを生成します。
+        /// </summary>
+        /// <param name="db">データベース</param>
+        public AccessOrderByBuffer(IDatabase db) : base(db)
+        {
+            // Initialize is called after the base constructor has stored the database.
+            this.Initialize();
+        }
+    }
+}
