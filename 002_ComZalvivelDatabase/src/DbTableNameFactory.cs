@@ -28,15 +28,15 @@ namespace Com.Zalvivel.Database
         {
             // Jvd and Kol each get their own table-name set; any other data source falls through
             // to the base DbTableName.
-            if (EDataSource.Jvd.Equals(dataSource))
+            if (EDataSource.Jravan.Equals(dataSource))
             {
                 return new JvdDbTableName();
             }
-            if (EDataSource.Kol.Equals(dataSource))
+            if (EDataSource.Keibado.Equals(dataSource))
             {
                 return new KolDbTableName();
             }
-            // Reached for EDataSource.Other or any value added later, so a new data source
+            // Reached for EDataSource.None or any value added later, so a new data source
             // silently gets the base table names.
             return new DbTableName();
         }

@@ -35,14 +35,14 @@ namespace Com.Zalvivel.Database
 
             if (Constants.DataSauce.Jravan.Equals(value))
             {
-                return EDataSource.Jvd;
+                return EDataSource.Jravan;
             }
             if (Constants.DataSauce.Keibado.Equals(value))
             {
-                return EDataSource.Kol;
+                return EDataSource.Keibado;
             }
             // This is unreachable, because the check above already rejected every other value.
-            return EDataSource.Other;
+            return EDataSource.None;
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using Com.Zalvivel.Exceptions;
-using Com.Zalvivel.Utils;
 
 namespace Com.Zalvivel.Db
 {

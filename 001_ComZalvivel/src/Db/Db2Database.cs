@@ -12,7 +12,7 @@ namespace Com.Zalvivel.Db
   /// <summary>
   /// IBM DB2データベースクラス
   /// </summary>
-  public sealed class Db2Database : AbstractDatabase
+  public sealed class Db2Database : AbstractDatabase, IDatabase
   {
     private Db2Configs configs;
     private DB2Connection dbConnection          = new DB2Connection();

@@ -1,6 +1,6 @@
 using System;
 using System.Data.Common;
-using Com.Zalvivel.Data.MySqlClient;
+using MySqlConnector;
 using Com.Zalvivel.Db.DbConfigs;
 
 namespace Com.Zalvivel.Db
@@ -8,7 +8,7 @@ namespace Com.Zalvivel.Db
     /// <summary>
     /// MySQLデータベースクラスです。
     /// </summary>
-    public sealed class MySqlDatabase : AbstractDatabase
+    public sealed class MySqlDatabase : AbstractDatabase, IDatabase
     {
         /// <summary>
         /// ユーザデータ。

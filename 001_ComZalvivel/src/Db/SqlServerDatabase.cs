@@ -7,7 +7,7 @@ namespace Com.Zalvivel.Db
     /// <summary>
     ///     Microsoft SQL Serverと通信するクラスを表します。
     /// </summary>
-    public sealed class SqlServerDatabase : AbstractDatabase
+    public sealed class SqlServerDatabase : AbstractDatabase, IDatabase
     {
         /// <summary>
         ///     Microsoft SQL Serverコンフィグ

@@ -1,7 +1,6 @@
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
 using System;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.DbTables
 {

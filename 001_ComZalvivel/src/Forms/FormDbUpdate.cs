@@ -37,7 +37,7 @@ namespace Com.Zalvivel.Forms
 
             // JRA-VANデータベースのデータベースを作成・更新する必要がない場合
             if (EDataSource.Jravan.Equals(dataSource) &&
-                Constants.Flag.Off.Equals(configs.JvdDbCreateOrUpdate) &&
+                Com.Zalvivel.Constants.Flag.Off.Equals(configs.JvdDbCreateOrUpdate) &&
                 AssemblySettings.AssemblyVersion.Equals(configs.JvdAssemblyVersion))
             {
                 // Skip only when the rebuild flag is Off and the stored assembly version equals
@@ -46,7 +46,7 @@ namespace Com.Zalvivel.Forms
             }
             // Keibadoデータベースのデータベースを作成・更新する必要がない場合
             if (EDataSource.Keibado.Equals(dataSource) &&
-                Constants.Flag.Off.Equals(configs.KolDbCreateOrUpdate) &&
+                Com.Zalvivel.Constants.Flag.Off.Equals(configs.KolDbCreateOrUpdate) &&
                 AssemblySettings.AssemblyVersion.Equals(configs.KolAssemblyVersion))
             {
                 return ;
@@ -128,7 +128,7 @@ namespace Com.Zalvivel.Forms
 
                 // The flag and version are saved only after Execute returns; if Execute throws,
                 // the next start checks again.
-                configs.JvdDbCreateOrUpdate = Constants.Flag.Off;
+                configs.JvdDbCreateOrUpdate = Com.Zalvivel.Constants.Flag.Off;
                 configs.JvdAssemblyVersion = AssemblySettings.AssemblyVersion;
                 configs.Save();
             }
@@ -139,7 +139,7 @@ namespace Com.Zalvivel.Forms
 
                 createDb.Execute();
 
-                configs.KolDbCreateOrUpdate = Constants.Flag.Off;
+                configs.KolDbCreateOrUpdate = Com.Zalvivel.Constants.Flag.Off;
                 configs.KolAssemblyVersion = AssemblySettings.AssemblyVersion;
                 configs.Save();
             }

@@ -34,7 +34,7 @@ namespace Com.Zalvivel.IO
                 // without an error.
                 if (filePath.EndsWith(DataFile.ZipExtension, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(filePath, AppSettings.Encoding))
+                    using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(filePath, new Ionic.Zip.ReadOptions { Encoding = AppSettings.Encoding }))
                     {
                         // When several archives hold a file of the same name, the one extracted
                         // last overwrites the others.

@@ -1,5 +1,4 @@
 using Com.Zalvivel.Log;
-using Com.Zalvivel.Util;
 using System;
 using System.IO;
 using System.Text;

@@ -1,6 +1,5 @@
 using System;
 
-using Com.Zalvivel.Common;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Data;
 using Com.Zalvivel.Db;

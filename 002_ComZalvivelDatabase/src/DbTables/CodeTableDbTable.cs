@@ -47,36 +47,33 @@ namespace Com.Zalvivel.Database.DbTables
             // columns take their names from DbTable constants.
             this.recordShubetsuId.Name = "レコード種別ID";
             this.recordShubetsuId.ColumnName = Com.Zalvivel.DbTables.DbTable.RECORD_SHUBETSU_ID;
-            this.recordShubetsuId.DataType = Com.Zalvivel.Db.EDataType.Int;
+            this.recordShubetsuId.DataType = Com.Zalvivel.Db.EDataType.Char;
 
             this.dataKubun.Name = "データ区分";
             this.dataKubun.ColumnName = Com.Zalvivel.DbTables.DbTable.DATA_KUBUN;
-            this.dataKubun.DataType = Com.Zalvivel.Db.EDataType.Int;
+            this.dataKubun.DataType = Com.Zalvivel.Db.EDataType.Char;
 
             this.dataSakuseiNengappi.Name = "データ作成年月日";
             this.dataSakuseiNengappi.ColumnName = Com.Zalvivel.DbTables.DbTable.DATA_SAKUSEI_NENGAPPI;
-            // The creation date is stored as a string, not a date type.
-            this.dataSakuseiNengappi.DataType = Com.Zalvivel.Db.EDataType.String;
+            this.dataSakuseiNengappi.DataType = Com.Zalvivel.Db.EDataType.Timestamp;
 
             this.code.Name = "値";
             this.code.ColumnName = "CODE";
-            // CODE is an integer column, so code values must be numeric.
-            this.code.DataType = Com.Zalvivel.Db.EDataType.Int;
+            this.code.DataType = Com.Zalvivel.Db.EDataType.Char;
 
             this.content.Name = "内容";
             this.content.ColumnName = "CONTENT";
-            this.content.DataType = Com.Zalvivel.Db.EDataType.NVarChar;
+            this.content.DataType = Com.Zalvivel.Db.EDataType.VarChar;
             // CONTENT is the only column given a Size. It holds up to 40 characters.
             this.content.Size = 40;
 
             this.insertTimestamp.Name = "登録日時";
             this.insertTimestamp.ColumnName = Com.Zalvivel.DbTables.DbTable.INSERT_TIMESTAMP;
-            // Both timestamps are stored as strings, the same as the creation date.
-            this.insertTimestamp.DataType = Com.Zalvivel.Db.EDataType.String;
+            this.insertTimestamp.DataType = Com.Zalvivel.Db.EDataType.Timestamp;
 
             this.updateTimestamp.Name = "更新日時";
             this.updateTimestamp.ColumnName = Com.Zalvivel.DbTables.DbTable.UPDATE_TIMESTAMP;
-            this.updateTimestamp.DataType = Com.Zalvivel.Db.EDataType.String;
+            this.updateTimestamp.DataType = Com.Zalvivel.Db.EDataType.Timestamp;
         }
         #endregion
 

@@ -9,7 +9,6 @@ using Com.Zalvivel.Constants.Keibado;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Db.CreateDb;
 using Com.Zalvivel.Sql;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.Database.Jet
 {
@@ -101,7 +100,7 @@ namespace Com.Zalvivel.Database.Jet
             string filePath = accessDb.Configs.DirectoryPath;
 
             //データベース スキーマ
-            DataTable schemaTable = db.GetSchema(ECollectionName.Index);
+            DataTable schemaTable = db.GetSchema(ECollectionName.Indexes);
 
             //データベース インデックス の有無
             ExistsObject existsObject = new ExistsObject();

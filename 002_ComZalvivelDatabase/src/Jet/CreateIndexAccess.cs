@@ -83,15 +83,15 @@ namespace Com.Zalvivel.Database.Jet
             // indexes null, and the foreach below then throws.
             if (tableName.StartsWith(DbTableName.JvdPrefix))
             {
-                indexes = new TableIndexes(EDataSource.Jvd);
+                indexes = new TableIndexes(EDataSource.Jravan);
             }
             else if (tableName.StartsWith(DbTableName.KolPrefix))
             {
-                indexes = new TableIndexes(EDataSource.Kol);
+                indexes = new TableIndexes(EDataSource.Keibado);
             }
             else if (tableName.StartsWith(DbTableName.IpatPrefix))
             {
-                indexes = new TableIndexes(EDataSource.Jvd);
+                indexes = new TableIndexes(EDataSource.Jravan);
             }
 
             DataTable schema = db.GetSchema(ECollectionName.Indexes);

@@ -5,7 +5,6 @@ using System.Reflection;
 using log4net;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.Database.Jet
 {
@@ -75,7 +74,7 @@ namespace Com.Zalvivel.Database.Jet
         /// </summary>
         private int DropIndexes(IDatabase db, EDataSource dataSource, string tableName)
         {
-            DataTable dt = db.GetSchema(ECollectionName.Index);
+            DataTable dt = db.GetSchema(ECollectionName.Indexes);
             SystemTableIndexes sysTblIdx = new SystemTableIndexes(dataSource);
             TableIndexes tblIdx = new TableIndexes(dataSource);
 

@@ -48,8 +48,8 @@ namespace Com.Zalvivel.Database.VersionUpdate
                     // && binds tighter than ||. IPAT tables are always converted, while Jvd and
                     // Kol tables are converted only for their own data source.
                     if (tableName.StartsWith(DbTableName.IpatPrefix)
-                        || EDataSource.Jvd.Equals(dataSource) && tableName.StartsWith(DbTableName.JvdPrefix)
-                        || EDataSource.Kol.Equals(dataSource) && tableName.StartsWith(DbTableName.KolPrefix))
+                        || EDataSource.Jravan.Equals(dataSource) && tableName.StartsWith(DbTableName.JvdPrefix)
+                        || EDataSource.Keibado.Equals(dataSource) && tableName.StartsWith(DbTableName.KolPrefix))
                     {
                         // The name comes from the schema and is inserted unquoted into the SQL.
                         db.CommandText = string.Format(

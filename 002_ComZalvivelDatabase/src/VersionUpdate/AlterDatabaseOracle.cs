@@ -7,7 +7,6 @@ using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Db.DbTableSpaces;
 using Com.Zalvivel.Sql;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.Database.VersionUpdate
 {
@@ -68,7 +67,7 @@ namespace Com.Zalvivel.Database.VersionUpdate
                 logger.Info(db.CommandText);
                 Console.WriteLine(db.CommandText);
 
-                DataTable schemaTable = db.GetSchema(ECollectionName.Table);
+                DataTable schemaTable = db.GetSchema(ECollectionName.Tables);
 
                 int count = 0;
                 foreach (DataRow rows in schemaTable.Rows)

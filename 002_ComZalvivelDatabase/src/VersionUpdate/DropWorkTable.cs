@@ -38,7 +38,7 @@ namespace Com.Zalvivel.Database.VersionUpdate
             {
                 db.Open();
 
-                DataTable dt = db.GetSchema(ECollectionName.Table);
+                DataTable dt = db.GetSchema(ECollectionName.Tables);
 
                 int count = 0;
                 foreach (DataRow row in dt.Rows)

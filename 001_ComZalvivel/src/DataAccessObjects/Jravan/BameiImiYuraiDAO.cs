@@ -6,8 +6,6 @@ using Com.Zalvivel.Data;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Jravan;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Lib;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.DataAccessObjects.Jravan {
 

@@ -194,7 +194,7 @@ namespace Com.Zalvivel.DataAccessObjects.Jravan
             // Any ID other than the Kd2 one, including null, falls through to the Kd3 DAO.
             if (bean is YosoOdds1DataBean)
             {
-                if ("KD2_YOSO_ODDS1".Equals(dataShubetsuId))
+                if (Com.Zalvivel.Constants.Keibado.KolDataShubetsuId.Kd2YosoOdds1.Equals(dataShubetsuId))
                 {
                     return new Kd2YosoOdds1DAO(db);
                 }
@@ -208,7 +208,7 @@ namespace Com.Zalvivel.DataAccessObjects.Jravan
             // stored as Kd3.
             if (bean is KishuKyushaCommentDataBean)
             {
-                if ("KD2_KISHU_KYUSHA_COMMENT".Equals(dataShubetsuId))
+                if (Com.Zalvivel.Constants.Keibado.KolDataShubetsuId.Kd2KishuKyushaComment.Equals(dataShubetsuId))
                 {
                     return new Kd2KishuKyushaCommentDAO(db);
                 }

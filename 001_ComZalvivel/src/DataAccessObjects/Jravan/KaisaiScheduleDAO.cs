@@ -3,7 +3,6 @@ namespace Com.Zalvivel.DataAccessObjects.Jravan
     using Com.Zalvivel.DataAccessObjects;
     using Com.Zalvivel.DataBeans;
     using Com.Zalvivel.DataBeans.Jravan;
-    using Com.Zalvivel.DataBeans.Jravan.Child;
     using Com.Zalvivel.DataParameters.Jravan;
     using Com.Zalvivel.Db;
     using System;

@@ -3,7 +3,6 @@ using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.DataParameters.Jravan;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.DumpFile;
 
 namespace Com.Zalvivel.DataAccessObjects.Jravan {
 /// <summary>

@@ -3,8 +3,6 @@ using Com.Zalvivel.Constants;
 using Com.Zalvivel.Data;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Keibado;
-using Com.Zalvivel.DataColumns;
-using Com.Zalvivel.DataHolders;
 using Com.Zalvivel.DataParameters;
 using Com.Zalvivel.DataParameters.Jravan;
 using Com.Zalvivel.Db;

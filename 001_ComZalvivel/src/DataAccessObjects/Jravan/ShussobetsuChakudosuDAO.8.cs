@@ -2,7 +2,6 @@ using System;
 
 using Com.Zalvivel.Data;
 using Com.Zalvivel.DataBeans.Jravan;
-using Com.Zalvivel.DataBeans.Map;
 using Com.Zalvivel.DataParameters.Jravan;
 
 namespace Com.Zalvivel.DataAccessObjects.Jravan

@@ -1,6 +1,5 @@
 using System;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Cm;
 using Com.Zalvivel.Data;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.DataBeans.Jravan;

@@ -1,10 +1,7 @@
 using System;
-using Com.Zalvivel.Common;
 using Com.Zalvivel.DataBeans;
-using Com.Zalvivel.DataBeans.Base;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Data;
-using Com.Zalvivel.DataParameters.Base;
 using Com.Zalvivel.DataParameters.Keibado;
 using Com.Zalvivel.Db;
 

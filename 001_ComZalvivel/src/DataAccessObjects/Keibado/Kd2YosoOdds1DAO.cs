@@ -1,4 +1,3 @@
-using Com.Zalvivel.DAOSupports;
 
 namespace Com.Zalvivel.DataAccessObjects.Keibado
 {

@@ -4,9 +4,7 @@ using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataParameters.Keibado;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Utilities;
 using Com.Zalvivel.Data;
-using Com.Zalvivel.Validator.Errors.Business;
 
 namespace Com.Zalvivel.DataAccessObjects.Keibado
 {

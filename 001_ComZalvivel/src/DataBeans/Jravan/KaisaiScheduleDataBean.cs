@@ -1,5 +1,4 @@
 using System;
-using Com.Zalvivel.Support;
 using Com.Zalvivel.DataBeans.Jravan.Commons;
 
 namespace Com.Zalvivel.DataBeans.Jravan

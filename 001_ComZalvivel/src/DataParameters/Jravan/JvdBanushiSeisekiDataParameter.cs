@@ -1,10 +1,8 @@
-using Com.Zalvivel.Config;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.ParameterBuilders;
 using Com.Zalvivel.ParameterBuilders.Jravan;
-using Com.Zalvivel.ParameterItems;
 
 namespace Com.Zalvivel.DataParameters.Jravan
 {

@@ -12,7 +12,6 @@ namespace Com.Zalvivel.DataParameters.Jravan
     using Com.Zalvivel.Constants;
     using Com.Zalvivel.Db;
     using Com.Zalvivel.DataAccessObjects;
-    using Com.Zalvivel.DataObjects.Jravan;
     using Com.Zalvivel.ParameterBuilders;
     using Com.Zalvivel.ParameterBuilders.Jravan;
     /// <summary>

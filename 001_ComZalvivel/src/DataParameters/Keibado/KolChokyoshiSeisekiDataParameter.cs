@@ -1,13 +1,8 @@
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Constants;
-using Com.Zalvivel.ErrorProcess;
-using Com.Zalvivel.Util;
-using Com.Zalvivel.QuerySql;
 using Com.Zalvivel.ParameterBuilders;
 using Com.Zalvivel.ParameterBuilders.Keibado;
 using Com.Zalvivel.DataAccessObjects;
-using Com.Zalvivel.DataManipulations;
-using Com.Zalvivel.DataManipulations.Keibado;
 
 namespace Com.Zalvivel.DataParameters.Keibado
 {

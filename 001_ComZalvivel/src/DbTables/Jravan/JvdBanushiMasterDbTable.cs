@@ -1,6 +1,5 @@
 using System;
 using Com.Zalvivel.Forms.Jravan;
-using Com.Zalvivel.Jravan;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Sql;

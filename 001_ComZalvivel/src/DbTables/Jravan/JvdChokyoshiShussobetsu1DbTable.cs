@@ -1,6 +1,5 @@
 using System;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Interface;
 
 namespace Com.Zalvivel.DbTables.Jravan
 {

@@ -9,7 +9,7 @@ namespace Com.Zalvivel.DbTables.Jravan
     /// properties below. Adding a column takes three edits that must agree: a field, a setup block
     /// in SetDataColumn and a property.
     /// </summary>
-    public sealed class JvdHaraimodoshiDbTable : Com.Zalvivel.Db.DbTable
+    public sealed class JvdHaraimodoshiDbTable : Com.Zalvivel.DbTables.DbTable
     {
         /// <summary>
         /// The only column marked PrimaryKey in this table. Its Char size of 16 must match the

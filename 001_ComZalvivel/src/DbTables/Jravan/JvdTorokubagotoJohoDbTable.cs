@@ -5,8 +5,7 @@ using System.Drawing;
 using DataColumn       = Com.Zalvivel.Db.DataColumn;
 using EDataType        = Com.Zalvivel.Db.EDataType;
 using DbTableName      = Com.Zalvivel.Constants.DbTableName;
-using DbTable          = Com.Zalvivel.Db.DbTable;
-using DataRow          = Com.Zalvivel.Db.DataRow;
+using DbTable          = Com.Zalvivel.DbTables.DbTable;
 
 namespace Com.Zalvivel.DbTables.Jravan
 {

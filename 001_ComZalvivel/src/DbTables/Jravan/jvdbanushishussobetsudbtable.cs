@@ -5,7 +5,7 @@ namespace Com.Zalvivel.DbTables.Jravan
     /// <summary>
     /// 馬主別出走レコードの略称です
     /// </summary>
-	public sealed class JvdBanushiShussobetsuDbTable : Com.Zalvivel.Db.DbTable
+	public sealed class JvdBanushiShussobetsuDbTable : Com.Zalvivel.DbTables.DbTable
 	{
 		/// <summary>
 		/// Builds the column definitions for the unaliased table.

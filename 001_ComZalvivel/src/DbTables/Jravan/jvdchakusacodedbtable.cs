@@ -5,7 +5,7 @@ namespace Com.Zalvivel.DbTables.Jravan
     /// <summary>
     /// コードレコードの略称です
     /// </summary>
-	public sealed class JvdChakusaCodeDbTable : Com.Zalvivel.Db.DbTable
+	public sealed class JvdChakusaCodeDbTable : Com.Zalvivel.DbTables.DbTable
 	{
 		/// <summary>
 		/// Builds the two-column definition for the unaliased table.

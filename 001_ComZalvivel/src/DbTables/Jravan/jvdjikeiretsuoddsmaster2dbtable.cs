@@ -5,7 +5,7 @@ namespace Com.Zalvivel.DbTables.Jravan
     /// <summary>
     /// 時系列オッズレコードの略称です
     /// </summary>
-	public sealed class JvdJikeiretsuOddsMaster2DbTable : Com.Zalvivel.Db.DbTable
+	public sealed class JvdJikeiretsuOddsMaster2DbTable : Com.Zalvivel.DbTables.DbTable
 	{
 		/// <summary>
 		/// Builds the column definitions for the unaliased table; field initializers have already

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Db.DataTypes;
 using Com.Zalvivel.DbTables.Jravan;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.Constants;

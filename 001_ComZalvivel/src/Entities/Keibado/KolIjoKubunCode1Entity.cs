@@ -1,5 +1,4 @@
 using Com.Zalvivel.Constants;
-using Com.Zalvivel.CsvMappers;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DbTables.Keibado;
 

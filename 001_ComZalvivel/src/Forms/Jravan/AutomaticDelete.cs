@@ -4,6 +4,7 @@ namespace Com.Zalvivel.Forms.Jravan
     using Db;
     using FormConfigs;
     using Sql;
+    using Constants = Com.Zalvivel.Constants;
 
     /// <summary>
     ///     処理フラグがオン以外を削除するクラスを表します。

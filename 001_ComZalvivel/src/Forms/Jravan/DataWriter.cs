@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Globalization;
 
-using Com.Zalvivel.Util;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Constants.Jravan;
 using Com.Zalvivel.Data;

@@ -1,17 +1,7 @@
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Forms.Common;
-using Com.Zalvivel.Forms.Controls.ContextMenus;
-using Com.Zalvivel.Forms.Controls.RadioButtons;
 using Com.Zalvivel.Forms.Jravan.FormConfigs;
 using Com.Zalvivel.Forms.Keibado;
-using Com.Zalvivel.Infrastructure;
-using Com.Zalvivel.Models.Jravan.Specifications.DataSpecifications.NavigationRecords;
-using Com.Zalvivel.Models.Jravan.Windows.ListItems;
-using Com.Zalvivel.StringFormat;
-using Com.Zalvivel.Windows;
-using JRA;
-using JV.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,12 +6,8 @@ using System.ComponentModel;
 using System.Drawing;
 using Com.Zalvivel.Forms.Constants;
 using Com.Zalvivel.IO;
-using Com.Zalvivel.Util;
 using Com.Zalvivel.Sql;
 using Com.Zalvivel.Sql.FromBuffers;
-// Zalvivel.Data
-using AppSettings = Com.Zalvivel.Data.AppConfig;
-using Com.Zalvivel.Util.SystemDateTime;
 using Com.Zalvivel.DbTables.Jravan;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Constants.Jravan;

@@ -1,4 +1,4 @@
-using jravan = Com.Zalvivel.Constants.Jravan;
+using jravanConstants = Com.Zalvivel.Constants.Jravan;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -113,8 +113,8 @@ namespace Com.Zalvivel.Forms.Jravan
 
                     // Only flat and jump grades 1 to 3 keep a label, and every other grade is
                     // blanked. Because of this, the grade menu items can only select those races.
-                    if (jravan.JvdGradeCode.G1.Equals(gradeCode) || jravan.JvdGradeCode.G2.Equals(gradeCode) || jravan.JvdGradeCode.G3.Equals(gradeCode) ||
-                        jravan.JvdGradeCode.JG1.Equals(gradeCode) || jravan.JvdGradeCode.JG2.Equals(gradeCode) || jravan.JvdGradeCode.JG3.Equals(gradeCode))
+                    if (jravanConstants.JvdGradeCode.G1.Equals(gradeCode) || jravanConstants.JvdGradeCode.G2.Equals(gradeCode) || jravanConstants.JvdGradeCode.G3.Equals(gradeCode) ||
+                        jravanConstants.JvdGradeCode.JG1.Equals(gradeCode) || jravanConstants.JvdGradeCode.JG2.Equals(gradeCode) || jravanConstants.JvdGradeCode.JG3.Equals(gradeCode))
                         dataRow[from.GradeCode.ColumnName] = jravan.JvdGradeCode.GetValue(gradeCode);
                     else
                         dataRow[from.GradeCode.ColumnName] = string.Empty;
@@ -757,18 +757,18 @@ namespace Com.Zalvivel.Forms.Jravan
             if (EOption.TsujoData.Equals(option) ||
                 EOption.SetUpData.Equals(option))
             {
-                if (jravan.JvdDataShubetsuId.TokubetsuTorokubaJohoHoten.Equals(dataSpec) ||
-                    jravan.JvdDataShubetsuId.RaceJohoHoten.Equals(dataSpec))
+                if (jravanConstants.JvdDataShubetsuId.TokubetsuTorokubaJohoHoten.Equals(dataSpec) ||
+                    jravanConstants.JvdDataShubetsuId.RaceJohoHoten.Equals(dataSpec))
                     return false;
             }
             else if (EOption.KonshuData.Equals(option))
             {
-                if (jravan.JvdDataShubetsuId.ChikusekiJoho.Equals(dataSpec) ||
-                    jravan.JvdDataShubetsuId.KettoJoho.Equals(dataSpec) ||
-                    jravan.JvdDataShubetsuId.HanroChokyoJoho.Equals(dataSpec) ||
-                    jravan.JvdDataShubetsuId.KyosobaTorihikiKakakuJoho.Equals(dataSpec) ||
-                    jravan.JvdDataShubetsuId.BameiImiYuraiJoho.Equals(dataSpec) ||
-                    jravan.JvdDataShubetsuId.KaisaiSchedule.Equals(dataSpec))
+                if (jravanConstants.JvdDataShubetsuId.ChikusekiJoho.Equals(dataSpec) ||
+                    jravanConstants.JvdDataShubetsuId.KettoJoho.Equals(dataSpec) ||
+                    jravanConstants.JvdDataShubetsuId.HanroChokyoJoho.Equals(dataSpec) ||
+                    jravanConstants.JvdDataShubetsuId.KyosobaTorihikiKakakuJoho.Equals(dataSpec) ||
+                    jravanConstants.JvdDataShubetsuId.BameiImiYuraiJoho.Equals(dataSpec) ||
+                    jravanConstants.JvdDataShubetsuId.KaisaiSchedule.Equals(dataSpec))
                     return false;
             }
 
@@ -832,7 +832,7 @@ namespace Com.Zalvivel.Forms.Jravan
                      configs is Option4KaniDataShubetsuIdConfigs)
             {
                 // Data4の「特別登録馬情報」の場合、Data1にも反映させる。
-                if (!jravan.JvdDataShubetsuId.TokubetsuTorokubaJoho.Equals(config.Key))
+                if (!jravanConstants.JvdDataShubetsuId.TokubetsuTorokubaJoho.Equals(config.Key))
                     return;
 
                 // The option 1 file is reloaded from disk on each call and saved only when a

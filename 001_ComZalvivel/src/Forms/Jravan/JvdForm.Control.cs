@@ -14,11 +14,8 @@ using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans.Jravan;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Forms.Constants;
-using Com.Zalvivel.Forms.DataJravan;
 using Com.Zalvivel.Forms.Jravan.FormConfigs;
-using Com.Zalvivel.FileAccessObjects;
 using Com.Zalvivel.IO;
-using Com.Zalvivel.Util;
 using log4net;
 using Ionic.Zip;
 
@@ -146,6 +143,140 @@ namespace Com.Zalvivel.Forms.Jravan {
             foreach (DataGridViewRow row in fileNamesDataGridView.Rows) {
                 var cell = row.Cells[selectFileNameColumn.Name];
                 cell.Value = value;
+            }
+        }
+
+        /// <summary>
+        /// DataFileContextMenuStrip にイベントを追加します
+        /// </summary>
+        private void DataFileContextMenuEdit() {
+            // Like SetupDataFileContextMenuEdit, this must run only once.
+            this.dataFileAllSelectMenuItem.Click += new System.EventHandler(DataFileAllSelectMenuItem_Click);
+            this.dataFileUnSelectMenuItem.Click += new System.EventHandler(DataFileUnSelectMenuItem_Click);
+            this.dataFileReverseMenuItem.Click += new System.EventHandler(DataFileReverseMenuItem_Click);
+        }
+
+        /// <summary>
+        /// データファイル一覧の全アイテムをチェック状態にします
+        /// </summary>
+        private void SetCheckedValueDataFileAllItems(bool value) {
+            for (int i = 0; i < dataFileCheckedListBox.Items.Count; i++) {
+                dataFileCheckedListBox.SetItemChecked(i, value);
+            }
+        }
+
+        /// <summary>
+        /// データファイル一覧を作成します
+        /// </summary>
+        private void SetDataFileList() {
+            // Cleared first so a missing folder leaves an empty list rather than stale names.
+            dataFileCheckedListBox.Items.Clear();
+            if (!Directory.Exists(directoryPathTextBox.Text)) {
+                return;
+            }
+            // Both archive kinds the data file writers produce are listed.
+            foreach (string file in Directory.GetFiles(directoryPathTextBox.Text, DataFile.AllFilesWithZipExtension)) {
+                dataFileCheckedListBox.Items.Add(Path.GetFileName(file));
+            }
+            foreach (string file in Directory.GetFiles(directoryPathTextBox.Text, DataFile.AllFilesWithLzhExtension)) {
+                dataFileCheckedListBox.Items.Add(Path.GetFileName(file));
+            }
+        }
+
+        /// <summary>
+        /// チェックしたデータファイルをデータベースに登録します
+        /// </summary>
+        private void DataFileUpdateButton_Click(object sender, EventArgs e) {
+            // チェックした圧縮ファイルを selectedItems に格納
+            selectedItems = new List<string>();
+            foreach (object item in dataFileCheckedListBox.CheckedItems) {
+                selectedItems.Add(Path.Combine(directoryPathTextBox.Text, Convert.ToString(item, AppSettings.AppCultureInfo)));
+            }
+            if (0 == selectedItems.Count) {
+                String message = String.Format(AppSettings.AppCultureInfo, CheckedEmptyText, "データファイル");
+                MessageBox.Show(message, AppSettings.AppName,
+                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            DownloadInitialize();
+            try {
+                SetCancelButtonText();
+                kolStatus.Initialize();
+                kolStatus.Start(this, selectedItems.Count);
+                foreach (string selectedItem in selectedItems) {
+                    if (cancelButtonClicked) {
+                        break;
+                    }
+                    // The status lines of every data file in this archive show the archive name.
+                    compressedFileName = Path.GetFileNameWithoutExtension(selectedItem);
+                    statusLabel.Text = "データファイルを解凍しています...";
+                    UpdateDataFile(fileReader.GetDataFiles(selectedItem));
+                    if (!cancelButtonClicked) {
+                        kolStatus.EndOfFile(this);
+                    }
+                }
+                kolStatus.EndRead(this);
+                kolStatus.End(this, ProcessName.Update, cancelButtonClicked);
+            } catch (Exception ex) {
+                kolStatus.Exception(this, ProcessName.Update, ex);
+            } finally {
+                SetUpdateButtonText();
+            }
+        }
+
+        /// <summary>
+        /// 解凍したデータファイルを読み込み、データベースへ登録します
+        /// </summary>
+        /// <param name="dataFiles">解凍したデータファイル</param>
+        private void UpdateDataFile(string[] dataFiles) {
+            JvdDataFileReader reader = new JvdDataFileReader(db);
+            FormDbConnection connection = new FormDbConnection(db);
+            TransactionManager transaction = new TransactionManager(db);
+            try {
+                try {
+                    connection.Open(EDataSource.Jravan);
+                    foreach (string dataFile in dataFiles) {
+                        // Only files named {data type}_{record type}.dat, or known backup files,
+                        // are registered; anything else in the archive is skipped.
+                        JvdDataFileType dataFileType = new JvdDataFileType(dataFile);
+                        if (!dataFileType.IsValid) {
+                            continue;
+                        }
+                        String recordShubetsuName = JvdRecordShubetsuName.GetName(dataFileType.DataShubetsuId, dataFileType.RecordShubetsuId);
+                        kolStatus.BeginRead(this, compressedFileName, recordShubetsuName, fileReader.GetLine(dataFile));
+                        using (StreamReader streamReader = new StreamReader(dataFile, AppSettings.Encoding)) {
+                            while (0 < streamReader.Peek()) {
+                                // Read pumps messages, so a cancel click is seen before the next
+                                // record.
+                                if (cancelButtonClicked) {
+                                    break;
+                                }
+                                // Each line is one record as the archive writer stored it, without
+                                // its line end.
+                                string record = streamReader.ReadLine();
+                                if (!String.IsNullOrEmpty(record)) {
+                                    byte[] data = AppSettings.Encoding.GetBytes(record);
+                                    transaction.BeginTransaction();
+                                    reader.BeginUpdate(data, dataFileType.DataShubetsuId, dataFileType.RecordShubetsuId);
+                                    transaction.Commit(data.Length);
+                                }
+                                kolStatus.Read(this);
+                            }
+                        }
+                        transaction.Commit();
+                    }
+                } catch (Exception) {
+                    transaction.Rollback();
+                    throw;
+                }
+            } finally {
+                connection.Close();
+                // The work directory is emptied after each archive, because GetDataFiles returns
+                // every file left in it.
+                if (Directory.Exists(ArchiveUtil.WorkDirectory)) {
+                    Directory.Delete(ArchiveUtil.WorkDirectory, true);
+                }
             }
         }
 
@@ -306,12 +437,12 @@ namespace Com.Zalvivel.Forms.Jravan {
                                     if (db is PostgreSqlDatabase) {
                                         try {
                                             reader.BeginUpdate(data, dataSpec, recordShubetsuId, configs);
-                                        } catch (Npgsql.NpgsqlException ex) {
+                                        } catch (Npgsql.PostgresException ex) {
                                             // Only the PostgreSQL encoding error is absorbed: the
                                             // record goes to the error archive and its file name
                                             // is reported, and the run continues. Any other Npgsql
                                             // error is rethrown and rolls back at the outer catch.
-                                            if (PostgreSqlDatabase.EncodingErrorCode.Equals(ex.Code)) {
+                                            if (PostgreSqlDatabase.EncodingErrorCode.Equals(ex.SqlState)) {
                                                 // 文字コードエラーのレコードはファイルに退避
                                                 encodingErrorWriter.WriteLine(data, dataSpec, recordShubetsuId);
                                                 transaction.Commit();

@@ -1,6 +1,5 @@
 using Com.Zalvivel;
 using Com.Zalvivel.Constants;
-using Com.Zalvivel.Utilities;
 using System;
 using System.Reflection;
 using System.Windows.Forms;

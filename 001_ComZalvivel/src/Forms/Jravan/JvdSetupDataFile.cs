@@ -7,7 +7,6 @@ using Com.Zalvivel.Constants;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.DbTables.Jravan;
 using Com.Zalvivel.Sql;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.Forms.Jravan
 {

@@ -1,14 +1,11 @@
 using Com.Zalvivel;
 using Com.Zalvivel.Constants;
-using Com.Zalvivel.Constants.IO;
 using Com.Zalvivel.Constants.Jravan;
 using Com.Zalvivel.Data;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Entities;
 using Com.Zalvivel.Forms.Jravan.FormConfigs;
-using Com.Zalvivel.Jravan.Csv;
-using Com.Zalvivel.Linq;
 
 using log4net;
 

@@ -4,7 +4,6 @@ using System.Data;
 
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Constants.Jravan;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.Forms.Jravan
 {

@@ -32,7 +32,7 @@ namespace Com.Zalvivel.Ipat.Data
     /// </summary>
     public override string Shikibetsu
     {
-      get { return Constants.IpatShikibetsu.Sanrenpuku; }
+      get { return Com.Zalvivel.Constants.IpatShikibetsu.Sanrenpuku; }
     }
     /// <summary>
     /// 組番３

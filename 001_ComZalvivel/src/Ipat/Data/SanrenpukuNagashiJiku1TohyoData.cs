@@ -23,7 +23,7 @@ namespace Com.Zalvivel.Ipat.Data
 
     public override string Shikibetsu
     {
-      get { return Constants.IpatShikibetsu.Sanrenpuku; }
+      get { return Com.Zalvivel.Constants.IpatShikibetsu.Sanrenpuku; }
     }
   }
 }

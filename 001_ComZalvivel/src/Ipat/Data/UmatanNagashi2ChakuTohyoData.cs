@@ -39,7 +39,7 @@ namespace Com.Zalvivel.Ipat.Data
     /// </summary>
     public override string Shikibetsu
     {
-      get { return Constants.IpatShikibetsu.Umatan; }
+      get { return Com.Zalvivel.Constants.IpatShikibetsu.Umatan; }
     }
 
     /// <summary>

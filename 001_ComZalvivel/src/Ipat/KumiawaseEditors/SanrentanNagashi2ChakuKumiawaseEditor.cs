@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Com.Zalvivel.Ipat.Data;
 using Com.Zalvivel.Ipat.PropertyEditors;
-using Com.Zalvivel.Util.Validatable;
 
 namespace Com.Zalvivel.Ipat.KumiawaseEditors
 {

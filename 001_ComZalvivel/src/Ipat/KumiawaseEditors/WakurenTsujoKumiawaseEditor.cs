@@ -1,6 +1,5 @@
 using Com.Zalvivel.Ipat.Data;
 using Com.Zalvivel.Ipat.PropertyEditors;
-using Com.Zalvivel.Util.Validatable;
 
 namespace Com.Zalvivel.Ipat.KumiawaseEditors
 {

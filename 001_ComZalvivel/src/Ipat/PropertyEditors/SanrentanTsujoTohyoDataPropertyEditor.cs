@@ -1,7 +1,5 @@
 namespace Com.Zalvivel.Ipat.PropertyEditors {
     using Com.Zalvivel.Ipat.Data;
-    using Com.Zalvivel.Str;
-    using Com.Zalvivel.Exceptions;
     using Com.Zalvivel.Constants.Jravan;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace Com.Zalvivel.Ipat.TohyoFlagEditors {
     using Com.Zalvivel.Ipat.Data;
-    using Com.Zalvivel.Str;
 
     /// <summary>
     /// 三連単通常投票フラグエディタのクラスです。

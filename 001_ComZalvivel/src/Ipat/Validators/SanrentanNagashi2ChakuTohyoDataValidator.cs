@@ -1,6 +1,5 @@
 namespace Com.Zalvivel.Ipat.Validators {
     using Com.Zalvivel.Ipat.Data;
-    using Com.Zalvivel.Str;
 
     /// <summary>
     /// 三連単流し投票データのバリデータです。

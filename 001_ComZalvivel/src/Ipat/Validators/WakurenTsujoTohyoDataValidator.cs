@@ -1,5 +1,4 @@
 namespace Com.Zalvivel.Ipat.Validators {
-    using Com.Zalvivel.Str;
 
     /// <summary>
     /// 枠連通常投票データのバリデータです。

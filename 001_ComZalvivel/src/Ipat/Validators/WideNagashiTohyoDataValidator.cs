@@ -1,5 +1,4 @@
 namespace Com.Zalvivel.Ipat.Validators {
-    using Com.Zalvivel.Str;
 
     /// <summary>
     /// ワイド流し投票データのバリデータです。

@@ -11,7 +11,6 @@ namespace Com.Zalvivel.JetDataAccessObjects.Jravan {
     using Com.Zalvivel.DataBeans;
     using Com.Zalvivel.DataBeans.Jravan;
     using Com.Zalvivel.Db;
-    using Com.Zalvivel.Util;
 
     using Recordset = ADODB.Recordset;
 

@@ -6,7 +6,6 @@ using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.Data;
 using Com.Zalvivel.DataBeans.Jravan;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.DataBeans.Jravan.Node;
 
 using System;
 using System.Collections.Generic;

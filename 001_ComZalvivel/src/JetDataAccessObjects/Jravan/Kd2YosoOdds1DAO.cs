@@ -6,7 +6,6 @@ using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.Data;
-using Com.Zalvivel.IO.LiveConnector;
 
 namespace Com.Zalvivel.JetDataAccessObjects.Jravan
 {

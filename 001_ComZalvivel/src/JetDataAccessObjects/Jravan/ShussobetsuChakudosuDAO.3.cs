@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using Com.Zalvivel.Data;
-using Com.Zalvivel.Data.DataAccessObjects;
-using Com.Zalvivel.Data.DataBeans;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans.Jravan;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Com.Zalvivel.DataBeans.Jravan;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.Data;
-using Com.Zalvivel.Services;
 using log4net;
 
 namespace Com.Zalvivel.JetDataAccessObjects.Jravan

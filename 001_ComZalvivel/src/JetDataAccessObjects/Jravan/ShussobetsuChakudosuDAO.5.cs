@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Com.Zalvivel.JetDataAccessObjects;
 using Com.Zalvivel.DataAccessObjects;
-using Com.Zalvivel.DataBaseAccessObjects;
-using Com.Zalvivel.DataLogicObjects;
-using Com.Zalvivel.DataFileAccessObjects;
-using Com.Zalvivel.Utility;
 using Com.Zalvivel.Data;
 using ADODB;
 

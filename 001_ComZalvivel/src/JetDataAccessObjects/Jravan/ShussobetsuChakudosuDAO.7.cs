@@ -13,6 +13,15 @@ namespace Com.Zalvivel.JetDataAccessObjects.Jravan
     internal sealed partial class ShussobetsuChakudosuDAO : JetDataAccessObject
     {
         /// <summary>
+        /// 現在のレコードセットを ADODB.Recordset として取得・設定します。
+        /// </summary>
+        private new ADODB.Recordset Recordset
+        {
+            get { return (ADODB.Recordset)base.Recordset; }
+            set { base.Recordset = value; }
+        }
+
+        /// <summary>
         /// 調教師出走別着度数1テーブルのUPSERTを行います。
         /// </summary>
         private void JvdChokyoshiShussobetsu1Upsert()

@@ -10,7 +10,6 @@ namespace Com.Zalvivel.JetDataAccessObjects.Keibado {
     using Com.Zalvivel.DataBeans;
     using Com.Zalvivel.DataBeans.Keibado;
     using Com.Zalvivel.Db;
-    using Com.Zalvivel.Util;
 
     using Recordset = ADODB.Recordset;
     using Com.Zalvivel.Data;

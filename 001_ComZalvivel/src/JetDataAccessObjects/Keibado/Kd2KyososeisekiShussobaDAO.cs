@@ -5,7 +5,6 @@ using ADODB;
 using Com.Zalvivel.Constants;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans;
-using Com.Zalvivel.DataBeans.Common;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Db;
 

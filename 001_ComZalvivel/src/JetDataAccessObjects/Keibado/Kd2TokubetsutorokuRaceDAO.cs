@@ -8,7 +8,6 @@ using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.JetDataAccessObjects.Common;
 
 namespace Com.Zalvivel.JetDataAccessObjects.Keibado
 {

@@ -4,7 +4,6 @@ using Com.Zalvivel.Constants;
 using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Utils;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Data;
 

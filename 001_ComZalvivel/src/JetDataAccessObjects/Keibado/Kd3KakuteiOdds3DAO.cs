@@ -5,7 +5,6 @@ using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Logging;
 using System.Collections.Generic;
 
 namespace Com.Zalvivel.JetDataAccessObjects.Keibado

@@ -5,15 +5,8 @@ using Com.Zalvivel.DataAccessObjects;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Db.Jra;
-using Com.Zalvivel.Settings;
 using System;
 using System.Collections.Generic;
-using Com.Zalvivel.Jra;
-using Com.Zalvivel.Lib;
-using Com.Zalvivel.Constants.KizamiObjects;
-using Com.Zalvivel.Common;
-using Com.Zalvivel.DataAccessObjects.Jrvan;
 namespace Com.Zalvivel.JetDataAccessObjects.Keibado
 {
     #region Class Declaration
@@ -110,8 +103,8 @@ namespace Com.Zalvivel.JetDataAccessObjects.Keibado
         {
             // The table opened here must match the table name passed to CloseRecordset in Close.
             // If the two drift apart, one recordset is never released.
-            rs1 = Database.OpenRecordset( DbTableName.KolChokyoshiMaster );
-            rs2 = Database.OpenRecordset( DbTableName.KolChokyoshiSeiseki );
+            rs1 = (ADODB.Recordset)Database.OpenRecordset( DbTableName.KolChokyoshiMaster );
+            rs2 = (ADODB.Recordset)Database.OpenRecordset( DbTableName.KolChokyoshiSeiseki );
         }
 
         /// <summary>

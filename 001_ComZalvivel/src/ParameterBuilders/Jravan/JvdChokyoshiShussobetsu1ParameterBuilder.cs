@@ -1,8 +1,5 @@
-using Com.Zalvivel.Record.Jravan;
 using System;
-using Com.Zalvivel.Util;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Code.Jravan;
 
 namespace Com.Zalvivel.ParameterBuilders.Jravan
 {

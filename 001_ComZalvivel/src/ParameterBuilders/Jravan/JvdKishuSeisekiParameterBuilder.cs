@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.ParameterBuilders.Jravan
 {

@@ -3,8 +3,6 @@ using System.Data;
 using Com.Zalvivel;
 using Com.Zalvivel.Data;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Filler;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.ParameterBuilders.Jravan {
 	/// <summary>

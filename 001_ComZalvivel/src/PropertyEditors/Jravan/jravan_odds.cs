@@ -7,7 +7,6 @@ namespace Com.Zalvivel.PropertyEditors.Jravan {
     using Com.Zalvivel.Constants;
     using Com.Zalvivel.Constants.Jravan;
 
-    using Com.Zalvivel.Common;
 
 
     /// <summary>

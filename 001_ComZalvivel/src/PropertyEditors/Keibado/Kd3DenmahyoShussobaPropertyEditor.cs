@@ -5,7 +5,6 @@ namespace Com.Zalvivel.PropertyEditors.Keibado
     using Com.Zalvivel.Constants.Keibado;
     using Com.Zalvivel.DataBeans;
     using Com.Zalvivel.DataBeans.Keibado;
-    using Com.Zalvivel.Utilities;
 
     /// <summary>
     /// KD3（出馬表デー出走馬）用プロパティエディタ

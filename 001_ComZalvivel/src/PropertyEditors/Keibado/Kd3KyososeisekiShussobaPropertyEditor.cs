@@ -2,7 +2,6 @@ using Com.Zalvivel.Constants.Keibado;
 using Com.Zalvivel.DataBeans;
 using Com.Zalvivel.DataBeans.Keibado;
 using Com.Zalvivel.Log;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.PropertyEditors.Keibado
 {

@@ -1,7 +1,6 @@
 using System;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Constants;
-using Com.Zalvivel.Message;
 
 namespace Com.Zalvivel.Sql.AlterTableBuffers
 {

@@ -1,5 +1,4 @@
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Exceptions;
 
 namespace Com.Zalvivel.Sql.HavingBuffers
 {

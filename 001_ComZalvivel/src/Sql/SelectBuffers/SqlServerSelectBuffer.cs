@@ -1,7 +1,5 @@
 using System;
 using Com.Zalvivel.Db;
-using Com.Zalvivel.Exceptions;
-using Com.Zalvivel.Utils;
 
 namespace Com.Zalvivel.Sql.SelectBuffers
 {

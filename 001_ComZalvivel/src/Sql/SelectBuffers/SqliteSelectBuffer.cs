@@ -3,8 +3,6 @@ using Com.Zalvivel.Sql;
 using Com.Zalvivel.Db;
 using Com.Zalvivel.Entities;
 using Com.Zalvivel.DbTables;
-using Com.Zalvivel.Exceptions;
-using Com.Zalvivel.Utils;
 
 namespace Com.Zalvivel.Sql.SelectBuffers
 {

@@ -1,5 +1,4 @@
 using System;
-using Com.Zalvivel.Support;
 
 namespace Com.Zalvivel.DataBeans.Jravan.Commons
 {

@@ -1,6 +1,4 @@
 using System;
-using Com.Zalvivel.Common.Const;
-using Com.Zalvivel.Util;
 
 namespace Com.Zalvivel.DataBeans.Jravan.Commons
 {

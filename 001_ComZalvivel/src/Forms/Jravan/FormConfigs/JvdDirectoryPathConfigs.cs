@@ -7,6 +7,7 @@ using System.Collections.Generic;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
     /// <summary>
     /// プロパティに対応する値が INI に保存された設定値を保持するクラスです。
     /// </summary>

@@ -2,7 +2,8 @@ namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
     using System.Collections;
     using System.Collections.Generic;
-    using Constants;
+    using Com.Zalvivel.Constants;
+    using Constants = Com.Zalvivel.Constants;
     using IO;
 
     /// <summary>

@@ -4,6 +4,7 @@ using Com.Zalvivel.IO;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
     /// <summary>
     /// リアルタイム競走馬詳細0B12(速報レース情報(成績))フォームのコンフィグクラスです。
     /// </summary>

@@ -4,6 +4,7 @@ using Com.Zalvivel.IO;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
     /// <summary>
     /// リアルタイム競走馬詳細0B15(速報レース情報(出走馬))フォームのコンフィグクラスです。
     /// </summary>

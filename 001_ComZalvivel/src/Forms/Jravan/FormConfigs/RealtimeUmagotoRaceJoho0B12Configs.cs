@@ -6,6 +6,7 @@ using Com.Zalvivel.IO;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
   /// <summary>
   /// 0B12馬毎レース情報登録管理クラス
   /// </summary>

@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
     /// <summary>
     /// IRecordShubetsuIdを始めとする各Configsを保持するための抽象クラスです。
     /// </summary>

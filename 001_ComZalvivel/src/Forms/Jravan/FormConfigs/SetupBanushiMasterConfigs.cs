@@ -4,6 +4,7 @@ using Com.Zalvivel.IO;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
     /// <summary>
     /// 馬主マスタセットアップフォームのコンフィグクラスです。
     /// </summary>

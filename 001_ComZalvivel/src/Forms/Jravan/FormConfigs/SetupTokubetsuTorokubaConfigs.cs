@@ -2,10 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using Com.Zalvivel.Constants.Jravan;
 using Com.Zalvivel.IO;
-using Constants = Com.Zalvivel.Constants;
 
 namespace Com.Zalvivel.Forms.Jravan.FormConfigs
 {
+    using Constants = Com.Zalvivel.Constants;
     /// <summary>
     /// 選択した取り込み条件を設定ファイルに保存するクラスのテンプレートです。
     /// </summary>
