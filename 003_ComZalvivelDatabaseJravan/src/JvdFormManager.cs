@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 
 using Com.Zalvivel.Forms;
 using Com.Zalvivel.Forms.Jravan;
-using Com.Zalvivel.Logs;
 
 namespace Com.Zalvivel.Database.Jravan {
 

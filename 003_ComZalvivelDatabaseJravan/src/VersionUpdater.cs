@@ -7,7 +7,6 @@ using log4net;
 
 using Com.Zalvivel.Forms.Jravan;
 using Com.Zalvivel.IO;
-using Com.Zalvivel.Logs;
 
 namespace Com.Zalvivel.Database.Jravan {
     internal sealed class VersionUpdater {
@@ -67,11 +66,11 @@ namespace Com.Zalvivel.Database.Jravan {
         }
 
         private Version GetLatestVersion() {
-            Properties prop = null;
+            global::Com.Zalvivel.IO.Properties prop = null;
             String url = "http://www.vendor.example/download/LatestVersion.xml";
             try {
                 // 最新バージョンデータの取得
-                prop = new Properties(url);
+                prop = new global::Com.Zalvivel.IO.Properties(url);
             } catch (System.Exception ex) {
                 logger.Error(ex.ToString());
                 return null;

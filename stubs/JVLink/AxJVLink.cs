@@ -18,7 +18,8 @@
 //   0B41), the files whose name starts with key (race code or date). Their records are served as
 //   one file named dataspec + key.
 //
-// Return codes: JVInit -101 empty sid. JVOpen/JVRTOpen 0 data, -1 no data, -201 no JVInit.
+// Return codes: JVInit -101 empty sid. JVOpen/JVRTOpen 0 data, -1 no data, -201 no JVInit;
+// JVOpen -112 a fromtime that is not 14 digits.
 // JVGets > 0 the record's byte length (CRLF included), 0 all files read, -1 end of one file
 // (filename still names it; no -1 follows a JVSkip), -402 a file that cannot be read, -203 not
 // opened.
@@ -123,7 +124,7 @@ namespace AxJVDTLabLib
         /// <param name="readcount">提供するファイル数</param>
         /// <param name="downloadcount">ダウンロードするファイル数 (常に 0)</param>
         /// <param name="lastfiletimestamp">最も新しいファイルのタイムスタンプ</param>
-        /// <returns>0 データあり、-1 データなし、-201 JVInit 未実行</returns>
+        /// <returns>0 データあり、-1 データなし、-112 fromtime 不正、-201 JVInit 未実行</returns>
         public int JVOpen(string dataspec, string fromtime, int option, ref int readcount, ref int downloadcount, out string lastfiletimestamp)
         {
             lastfiletimestamp = string.Empty;
@@ -131,6 +132,11 @@ namespace AxJVDTLabLib
             if (!initialized)
             {
                 return -201;
+            }
+            long digits;
+            if (fromtime == null || fromtime.Length != 14 || !long.TryParse(fromtime, NumberStyles.None, CultureInfo.InvariantCulture, out digits))
+            {
+                return -112;
             }
             var week = DateTime.Now.AddDays(-7).ToString(TimestampFormat, CultureInfo.InvariantCulture);
             var found = new List<ServedFile>();

@@ -36,5 +36,33 @@ namespace Com.Zalvivel.Tests.Setup
             Assert.Contains(Com.Zalvivel.Database.Constants.Message.InvalidOptionNumber, output);
             Assert.DoesNotContain("を開始します。", output);
         }
+
+        [Theory]
+        [InlineData(TestDatabase.Sqlite, "1", "4")]
+        [InlineData(TestDatabase.PostgreSql, "1", "4")]
+        [InlineData(TestDatabase.Sqlite, "1", "5")]
+        [InlineData(TestDatabase.MySql, "1", "5")]
+        [InlineData(TestDatabase.Sqlite, "2", "6")]
+        public void OptionNotAllowedForTheDatabaseOrDataSourceIsRefused(string kind, string dataSource, string option)
+        {
+            TestDatabase.Use(kind, "zv_setup_refuse");
+
+            string output = RunMenu(dataSource, option, "7");
+
+            Assert.Contains(Com.Zalvivel.Database.Constants.Message.InvalidOptionNumber, output);
+            Assert.DoesNotContain("を開始します。", output);
+        }
+
+        [Fact]
+        public void NoAtTheConfirmationChangesNothing()
+        {
+            Com.Zalvivel.Db.IDatabase db = SetupJobTests.Create(TestDatabase.Sqlite, "zv_setup_no");
+
+            string output = RunMenu("1", "6", "n");
+
+            Assert.Contains("を開始します。", output);
+            Assert.Contains("JVD_KEITO_JOHO", SetupJobTests.Names(db, TestDatabase.Sqlite, "table"));
+            Assert.Equal("0", SetupJobTests.Configs().JvdDbCreateOrUpdate);
+        }
     }
 }

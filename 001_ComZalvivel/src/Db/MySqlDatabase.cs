@@ -86,7 +86,10 @@ namespace Com.Zalvivel.Db
             // The base connection is cast back to the MySQL type because GetSchema with
             // restrictions is called on the provider's own connection.
             this.dbConnection = (MySqlConnection)this.DbConnection;
-            return this.dbConnection.GetSchema(this.GetCollectionName(collectionName));
+            // Tables and indexes are restricted to the connected database (the second value, the
+            // schema); otherwise MySQL lists those of every database on the server.
+            string[] restrictions = ECollectionName.Procedures.Equals(collectionName) ? null : new[] { null, this.dbConnection.Database };
+            return this.dbConnection.GetSchema(this.GetCollectionName(collectionName), restrictions);
         }
 
         /// <summary>
@@ -97,12 +100,13 @@ namespace Com.Zalvivel.Db
         {
             this.GetSchemaValidate(tableName);
             this.dbConnection = (MySqlConnection)this.DbConnection;
-            // Four restriction values, all null except the third, which holds the table name in
-            // lower case, so only that table's rows are returned.
+            // Four restriction values: the connected database and the table name as it was
+            // created (a server with lower_case_table_names=0 compares names case-sensitively), so
+            // only that table's rows are returned.
             var collectionNames = new[] {
             	null,
-            	null,
-            	tableName.ToLower(AppSettings.AppCultureInfo),
+            	this.dbConnection.Database,
+            	tableName,
             	null,
             };
             return this.dbConnection.GetSchema(CollectionNameColumn, collectionNames);

@@ -169,6 +169,8 @@ namespace Com.Zalvivel.Db
             buffer.AppendFormat(AppSettings.AppCultureInfo, "PORT={0};", configs.Port);
             buffer.AppendFormat(AppSettings.AppCultureInfo, "USER ID={0};", configs.UserId);
             buffer.AppendFormat(AppSettings.AppCultureInfo, "PASSWORD={0};", configs.Password);
+            // Npgsql's own text encoding, to agree with the SET CLIENT_ENCODING TO 'SJIS' that Open sends.
+            buffer.AppendFormat(AppSettings.AppCultureInfo, "ENCODING={0};", AppSettings.Encoding.WebName);
             // Without SchemaConnection no DATABASE key is added, and Npgsql then uses its default
             // database.
             if (SchemaConnection)

@@ -36,9 +36,10 @@ namespace Com.Zalvivel.Forms
 		public string[] GetList()
 		{
 			// ODBC.INI is looked for in the parent folder of the system folder. When the file is
-			// absent, the method returns null and not an empty array.
+			// absent, or there is no system folder (as on Mono), the method returns null and not an
+			// empty array.
 			string os = Environment.GetFolderPath(Environment.SpecialFolder.System);
-			string windowsDir = Path.GetDirectoryName(os);
+			string windowsDir = os.Length == 0 ? os : Path.GetDirectoryName(os);
 			string iniPath = windowsDir + @"\ODBC.INI";
 			if (!File.Exists(iniPath))
 			{

@@ -76,7 +76,8 @@ namespace Com.Zalvivel.Database.Jet
         {
             DataTable dt = db.GetSchema(ECollectionName.Indexes);
             SystemTableIndexes sysTblIdx = new SystemTableIndexes(dataSource);
-            TableIndexes tblIdx = new TableIndexes(dataSource);
+            // IPAT tables take the Jvd list under either source, the list CreateIndexAccess creates them from.
+            TableIndexes tblIdx = new TableIndexes(tableName.StartsWith(DbTableName.IpatPrefix) ? EDataSource.Jravan : dataSource);
 
             int count = 0;
             foreach (DataRow row in dt.Rows)

@@ -684,7 +684,8 @@ namespace Com.Zalvivel.Forms.Jravan
 
                     // IsJVOpen reads dataSpec, so it has to be assigned before the check below.
                     dataSpec = config.Key;
-                    fromTimeOrKey = config.Value;
+                    // A data kind with no saved from-time yet starts from its settings' default.
+                    fromTimeOrKey = string.IsNullOrEmpty(config.Value) ? ((Configs)dataIdConfigs).DefaultValue : config.Value;
 
                     readCount = 0;
                     downloadCount = 0;

@@ -603,7 +603,8 @@ namespace Com.Zalvivel.Forms.Jravan {
          sbd.From.Add(table.TableName);
          // The row being edited is excluded, so a record cannot serve as its own parent lineage.
          sbd.Where.NotEqual(table.HanshokuTorokuBango, hanshokuTorokuBangoTextBox.Text);
-         sbd.Where.Equal(table.KeitoId, keitoId);
+         // Padded as SaveKeitoJoho stores it, so the match holds where the column is not CHAR (SQLite).
+         sbd.Where.Equal(table.KeitoId, keitoId.PadRight(table.KeitoId.Size));
          try {
             db.Open();
             db.CommandText = sbd.GetSql();

@@ -32,10 +32,10 @@ namespace Com.Zalvivel.Forms.Keibado
             DataBean bean = editor.Edit(bytes);
             bean.DataShubetsuId = fileName;
 
-            // One DAO is reused while consecutive records have the same bean type. A change of
-            // type closes the old DAO before a new one is created, so interleaved record types
-            // make a new DAO each time.
-            if (this.holdBean == null || !this.holdBean.GetType().Equals(bean.GetType()))
+            // One DAO is reused while consecutive records have the same data shubetsu id (file).
+            // A change of id closes the old DAO before a new one is created, since the factory
+            // picks the Kd2 or Kd3 DAO by the id as well as by the bean type.
+            if (this.holdBean == null || !this.holdBean.DataShubetsuId.Equals(bean.DataShubetsuId))
             {
                 if (this.dao != null)
                 {
@@ -56,7 +56,7 @@ namespace Com.Zalvivel.Forms.Keibado
                 this.dao.Upsert(bean);
             }
 
-            // The bean is kept only so the next call can compare record types.
+            // The bean is kept only so the next call can compare data shubetsu ids.
             this.holdBean = bean;
         }
 

@@ -1,3 +1,4 @@
+using System;
 using Com.Zalvivel.Db;
 
 namespace Com.Zalvivel.Sql.FromBuffers
@@ -26,7 +27,7 @@ namespace Com.Zalvivel.Sql.FromBuffers
         {
             // Access takes more than one join only when each earlier join is in parentheses, so
             // the second join gives " FROM (A LEFT JOIN B ON ...) LEFT JOIN C ON ...".
-            if (0 <= Buffer.ToString().IndexOf(" LEFT JOIN "))
+            if (0 <= Convert.ToString(Buffer, AppSettings.AppCultureInfo).IndexOf(" LEFT JOIN "))
             {
                 Buffer.Insert(" FROM ".Length, "(");
                 Buffer.Append(")");

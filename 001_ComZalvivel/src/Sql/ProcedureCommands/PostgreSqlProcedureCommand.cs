@@ -131,9 +131,10 @@ namespace Com.Zalvivel.Sql.ProcedureCommands
 				"SELECT {0} (ROW(", DbObject.Procedure + tableName);
 		}
 
+        // The cast to the table's row type converts the text-bound timestamps to their columns.
         protected override string GetFooter(string tableName)
 		{
-			return "))";
+			return ")::" + tableName + ")";
 		}
 
         /// <summary>
