@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.IO;
+using Com.Zalvivel.Db;
 using Com.Zalvivel.Db.DbConfigs;
 
 namespace Com.Zalvivel.Tests
@@ -71,6 +73,22 @@ namespace Com.Zalvivel.Tests
             var databaseConfigs = new DatabaseConfigs();
             databaseConfigs.ConfigFileName = fileName;
             databaseConfigs.Save();
+        }
+
+        /// <summary>Rows of a query (SQL without values) on the database in use.</summary>
+        public static DataTable Query(string sql)
+        {
+            IDatabase db = new DatabaseFactory().GetDatabase();
+            db.Open();
+            try
+            {
+                db.CommandText = sql;
+                return db.ExecuteQuery();
+            }
+            finally
+            {
+                db.Close();
+            }
         }
     }
 }

@@ -89,20 +89,7 @@ namespace Com.Zalvivel.Tests.Keibado
             ((Button)form.Controls.Find("dataFileUpdateButton", true).Single()).PerformClick();
         }
 
-        private static DataTable Query(string sql)
-        {
-            IDatabase db = new DatabaseFactory().GetDatabase();
-            db.Open();
-            try
-            {
-                db.CommandText = sql;
-                return db.ExecuteQuery();
-            }
-            finally
-            {
-                db.Close();
-            }
-        }
+        private static DataTable Query(string sql) => TestDatabase.Query(sql);
 
         private static string SeisaiNaiyo() =>
             string.Join(",", Query("SELECT SEISAI_NAIYO FROM KOL_SEISAI_SONOTA").Rows.Cast<DataRow>().Select(r => r[0]));

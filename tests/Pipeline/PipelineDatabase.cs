@@ -23,20 +23,7 @@ namespace Com.Zalvivel.Tests.Pipeline
         }
 
         /// <summary>Rows of a query on the database in use (SQL without values).</summary>
-        public static DataTable Query(string sql)
-        {
-            var db = new DatabaseFactory().GetDatabase();
-            db.Open();
-            try
-            {
-                db.CommandText = sql;
-                return db.ExecuteQuery();
-            }
-            finally
-            {
-                db.Close();
-            }
-        }
+        public static DataTable Query(string sql) => TestDatabase.Query(sql);
 
         public static int Count(string table)
         {
