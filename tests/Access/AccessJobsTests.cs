@@ -57,7 +57,7 @@ namespace Com.Zalvivel.Tests.Access
             }
         }
 
-        private static List<object[]> Query(string dir, string file, string sql)
+        private static List<object[]> Query(string dir, string file, string sql, params object[] values)
         {
             var rows = new List<object[]>();
             using (var c = new SQLiteConnection("Data Source=" + Path.Combine(dir, file + ".mdb") + ";FailIfMissing=True"))
@@ -65,6 +65,10 @@ namespace Com.Zalvivel.Tests.Access
             {
                 c.Open();
                 cmd.CommandText = sql;
+                foreach (object value in values)
+                {
+                    cmd.Parameters.Add(new SQLiteParameter { Value = value });
+                }
                 using (var reader = cmd.ExecuteReader())
                 {
                     while (reader.Read())
@@ -78,9 +82,9 @@ namespace Com.Zalvivel.Tests.Access
             return rows;
         }
 
-        private static long Count(string dir, string file, string sql)
+        private static long Count(string dir, string file, string sql, params object[] values)
         {
-            return Convert.ToInt64(Query(dir, file, sql)[0][0]);
+            return Convert.ToInt64(Query(dir, file, sql, values)[0][0]);
         }
 
         private static List<string> Indexes(string dir, string table)
@@ -105,7 +109,7 @@ namespace Com.Zalvivel.Tests.Access
             tables.UnionWith(new KolDbTableName());
             foreach (string name in tables)
             {
-                Assert.Equal(1, Count(dir, name, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = '" + name + "'"));
+                Assert.Equal(1, Count(dir, name, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = ?", name));
             }
             // code tables are filled from CodeTables/*.xml, system indexes from *SystemTableIndexes.xml
             string codeTable = DbTableName.JvdKeibajoCode;
@@ -132,7 +136,7 @@ namespace Com.Zalvivel.Tests.Access
             Query(dir, table, "DELETE FROM jet_properties WHERE column_name = 'HENKOMAE_HASSO_JIKOKU'");
             Query(dir, codeTable, "DELETE FROM " + codeTable + " WHERE rowid = 1");
             RunProcessMode("jvd create jet");
-            Assert.Equal(1, Count(dir, table, "SELECT COUNT(*) FROM pragma_table_info('" + table + "') WHERE name = 'HENKOMAE_HASSO_JIKOKU'"));
+            Assert.Equal(1, Count(dir, table, "SELECT COUNT(*) FROM pragma_table_info(?) WHERE name = 'HENKOMAE_HASSO_JIKOKU'", table));
             Assert.Equal(1, Count(dir, table, "SELECT COUNT(*) FROM jet_properties WHERE column_name = 'HENKOMAE_HASSO_JIKOKU' AND name = 'Description'"));
             Assert.Equal(codes, Count(dir, codeTable, "SELECT COUNT(*) FROM " + codeTable));
         }
@@ -270,7 +274,7 @@ namespace Com.Zalvivel.Tests.Access
             Assert.Single(rows);
             Assert.Equal("騎手二", rows[0][1]);
             Assert.Equal(new DateTime(2024, 1, 6), Convert.ToDateTime(rows[0][2]));
-            Assert.Equal(2, Count(dir, DbTableName.KolKishuSeiseki, "SELECT COUNT(*) FROM " + DbTableName.KolKishuSeiseki + " WHERE KISHU_CODE = '01234'"));
+            Assert.Equal(2, Count(dir, DbTableName.KolKishuSeiseki, "SELECT COUNT(*) FROM " + DbTableName.KolKishuSeiseki + " WHERE KISHU_CODE = ?", "01234"));
         }
     }
 }

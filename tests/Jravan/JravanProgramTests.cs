@@ -28,6 +28,11 @@ namespace Com.Zalvivel.Tests.Jravan
 
         public void Dispose()
         {
+            // every window, so a screen left open by a failed test does not block the next ones
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
             if (!main.IsDisposed)
             {
                 main.Dispose();
@@ -106,16 +111,20 @@ namespace Com.Zalvivel.Tests.Jravan
         {
             private readonly Timer timer = new Timer { Interval = 20 };
             public readonly List<string> Texts = new List<string>();
+            private readonly List<Form> answered = new List<Form>();
 
             public Answer(DialogResult result)
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answered.Contains(f)).ToList())
                     {
+                        answered.Add(box);
                         Texts.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(box))));
-                        box.DialogResult = result;
+                        // posted, as a click would come: Mono ends the next modal loop at once when a
+                        // dialog is closed inside a timer's tick
+                        box.BeginInvoke((Action)(() => box.DialogResult = result));
                     }
                 };
                 timer.Start();

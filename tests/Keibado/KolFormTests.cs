@@ -96,6 +96,11 @@ namespace Com.Zalvivel.Tests.Keibado
 
         public void Dispose()
         {
+            // every window, so a screen left open by a failed test does not block the next ones
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
             if (main != null && !main.IsDisposed)
             {
                 main.Dispose();
@@ -223,17 +228,21 @@ namespace Com.Zalvivel.Tests.Keibado
         {
             private readonly Timer timer = new Timer { Interval = 20 };
             public readonly List<string> Texts = new List<string>();
+            private readonly List<Form> answered = new List<Form>();
 
             public Answer(DialogResult result, Action idle = null)
             {
                 timer.Tick += (sender, e) =>
                 {
                     var boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList();
-                    foreach (var box in boxes)
+                    foreach (var box in boxes.Where(f => !answered.Contains(f)))
                     {
+                        answered.Add(box);
                         Texts.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(box))));
-                        box.DialogResult = result;
+                        // posted, as a click would come: Mono ends the next modal loop at once when a
+                        // dialog is closed inside a timer's tick
+                        box.BeginInvoke((Action)(() => box.DialogResult = result));
                     }
                     if (boxes.Count == 0 && idle != null)
                     {

@@ -74,11 +74,12 @@ namespace Com.Zalvivel.Tests.Ketto
         /// <summary>SHISUn and JUNIn of a race's horses, "umaban:shisu/juni" joined by spaces.</summary>
         private static string Shisu(int no, string raceCode)
         {
-            string sql = string.Format("SELECT UMABAN, SHISU{0}, JUNI{0} FROM JVD_GAIBU_SHISU WHERE RACE_CODE = '{1}' ORDER BY UMABAN", no, raceCode);
+            string sql = string.Format("SELECT RACE_CODE, UMABAN, SHISU{0}, JUNI{0} FROM JVD_GAIBU_SHISU ORDER BY UMABAN", no);
             string result = string.Empty;
-            foreach (DataRow row in Rows.Select(sql).Rows)
+            foreach (DataRow row in TestDatabase.Query(sql).Rows)
             {
-                result += string.Format(" {0}:{1}/{2}", row[0], Number(row[1]), Number(row[2]));
+                if (Rows.Text(row[0]) == raceCode)
+                    result += string.Format(" {0}:{1}/{2}", row[1], Number(row[2]), Number(row[3]));
             }
             return result.Trim();
         }

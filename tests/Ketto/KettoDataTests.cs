@@ -52,7 +52,7 @@ namespace Com.Zalvivel.Tests.Ketto
 
                 Assert.True("完了しました" == form.StatusLabel.Text, form.ProgressTextBox.Text);
                 var ids = new List<string>();
-                foreach (DataRow row in Rows.Select("SELECT KEITO_ID FROM JVD_HANSHOKUBA_MASTER ORDER BY HANSHOKU_TOROKU_BANGO").Rows)
+                foreach (DataRow row in TestDatabase.Query("SELECT KEITO_ID FROM JVD_HANSHOKUBA_MASTER ORDER BY HANSHOKU_TOROKU_BANGO").Rows)
                 {
                     ids.Add(Rows.Text(row[0]));
                 }
@@ -90,7 +90,7 @@ namespace Com.Zalvivel.Tests.Ketto
                 keitoId.Text = "0102";
                 User.Call(form, "KeitoJohoSaveButton_Click", null, EventArgs.Empty);
                 Assert.Equal("系統名 は入力必須項目です。", user.Messages[user.Messages.Count - 1]);
-                Assert.Equal(1, Rows.Select("SELECT * FROM JVD_KEITO_JOHO").Rows.Count);
+                Assert.Equal(1, TestDatabase.Query("SELECT * FROM JVD_KEITO_JOHO").Rows.Count);
 
                 keitoMei.Text = "テスト系";
                 User.Call(form, "KeitoJohoSaveButton_Click", null, EventArgs.Empty);
@@ -124,8 +124,12 @@ namespace Com.Zalvivel.Tests.Ketto
 
         private static string[] Keito11()
         {
-            DataTable table = Rows.Select("SELECT KEITO_ID, KEITO_MEI FROM JVD_KEITO_JOHO WHERE HANSHOKU_TOROKU_BANGO = '00000011'");
-            return table.Rows.Count == 0 ? null : new[] { Rows.Text(table.Rows[0][0]), Rows.Text(table.Rows[0][1]) };
+            foreach (DataRow row in TestDatabase.Query("SELECT HANSHOKU_TOROKU_BANGO, KEITO_ID, KEITO_MEI FROM JVD_KEITO_JOHO").Rows)
+            {
+                if (Rows.Text(row[0]) == "00000011")
+                    return new[] { Rows.Text(row[1]), Rows.Text(row[2]) };
+            }
+            return null;
         }
     }
 }

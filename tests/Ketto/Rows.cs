@@ -35,22 +35,6 @@ namespace Com.Zalvivel.Tests.Ketto
             Execute(db, builder.GetSql());
         }
 
-        /// <summary>The rows of a query (SQL with no values in it).</summary>
-        public static DataTable Select(string sql)
-        {
-            IDatabase db = new DatabaseFactory().GetDatabase();
-            try
-            {
-                db.Open();
-                db.CommandText = sql;
-                return db.ExecuteQuery();
-            }
-            finally
-            {
-                db.Close();
-            }
-        }
-
         private static void Execute(IDatabase db, string sql)
         {
             try

@@ -56,7 +56,8 @@ namespace Com.Zalvivel.Tests.Setup
         internal static List<string> Names(IDatabase db, string kind, string type)
         {
             if (kind == TestDatabase.Sqlite)
-                return Query(db, "SELECT name FROM sqlite_master WHERE type = '" + type + "'");
+                return Query(db, type == "index" ? "SELECT name FROM sqlite_master WHERE type = 'index'"
+                                                 : "SELECT name FROM sqlite_master WHERE type = 'table'");
             if (kind == TestDatabase.MySql)
                 return Query(db, type == "index" ? "SELECT INDEX_NAME FROM information_schema.STATISTICS WHERE TABLE_SCHEMA = DATABASE()"
                                                  : "SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE()");

@@ -1,71 +1,17 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Com.Zalvivel.Forms.Jravan
 {
     /// <summary>
     /// 処理中であることを示す待機ダイアログ（JRA-VAN）です。
     /// </summary>
-    public class JvdWaitDialog : Form
+    public class JvdWaitDialog : WaitDialog
     {
-        /// <summary>
-        /// メッセージを表示するラベル
-        /// </summary>
-        private readonly Label messageLabel = new Label();
-
-        /// <summary>
-        /// 既定のメッセージで待機ダイアログを初期化します。
-        /// </summary>
         public JvdWaitDialog()
-            : this("処理を実行しています。しばらくお待ちください...")
         {
         }
 
-        /// <summary>
-        /// メッセージを指定して待機ダイアログを初期化します。
-        /// </summary>
-        /// <param name="message">表示するメッセージ</param>
         public JvdWaitDialog(string message)
+            : base(message)
         {
-            messageLabel.Dock = DockStyle.Fill;
-            messageLabel.TextAlign = ContentAlignment.MiddleCenter;
-            messageLabel.Text = message;
-
-            ClientSize = new Size(360, 80);
-            Controls.Add(messageLabel);
-            ControlBox = false;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterScreen;
-            Text = AppSettings.AppName;
-            UseWaitCursor = true;
-        }
-
-        /// <summary>
-        /// 待機ダイアログを表示します。
-        /// </summary>
-        public void Start()
-        {
-            // Shown modeless: the caller goes on working on the UI thread, so the window is painted
-            // here before control returns.
-            Show();
-            Refresh();
-            Application.DoEvents();
-        }
-
-        /// <summary>
-        /// 待機ダイアログを閉じます。
-        /// </summary>
-        public void End()
-        {
-            // Callers may end the same dialog twice (once on success, again in finally), so a
-            // closed dialog is left alone.
-            if (IsDisposed)
-            {
-                return;
-            }
-            Close();
-            Dispose();
         }
     }
 }
