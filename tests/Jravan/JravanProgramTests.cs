@@ -28,10 +28,15 @@ namespace Com.Zalvivel.Tests.Jravan
 
         public void Dispose()
         {
-            // every window, so a screen left open by a failed test does not block the next ones
+            // every window and every screen FormManager holds, so a screen left by a failed test
+            // does not block the next ones
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
+            }
+            foreach (FieldInfo field in typeof(FormManager).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                (field.GetValue(null) as Form)?.Dispose();
             }
             if (!main.IsDisposed)
             {
